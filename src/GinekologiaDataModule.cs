@@ -508,7 +508,7 @@ namespace Lormebex.Ginekologia
         SetRadioData(WIElKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
         SetRadioData(WIElKOSC_RODZ2_KEY, page.panel2);
         SetRadioData(BUDOWA_ECHOGEN_KEY, page.EchogenPanel);
-        SetRadioData(BUDOWA_ECHOGENINNE_KEY, page.panelEchoInne);
+        SetCheckBoxData(BUDOWA_ECHOGENINNE_KEY, page.panelEchoInne);
         SetRadioData(OBRYS_TRZONU_KEY, page.ObrysTrzonuPanel);
         page.Adenomioza.Checked = GetBool(ADENOMIOZA_KEY);
       }

@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Forms;
+using Lormebex.Common;
+
+namespace Lormebex.Ginekologia
+{
+	public class Page7 : System.Windows.Forms.UserControl
+	{
+		public System.Windows.Forms.CheckBox JajniPrawyCheck;
+		public JajnikPrzeplywy JajnikPrawyPrzeplywy;
+		public JajnikInne JajnikPrawyInne;
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+
+		public Page7()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+		}
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+					components.Dispose();
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Component Designer generated code
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.JajniPrawyCheck = new System.Windows.Forms.CheckBox();
+			this.JajnikPrawyPrzeplywy = new JajnikPrzeplywy();
+			this.JajnikPrawyInne = new JajnikInne();
+			this.SuspendLayout();
+			// 
+			// JajniPrawyCheck
+			// 
+			this.JajniPrawyCheck.Location = new System.Drawing.Point(8, 4);
+			this.JajniPrawyCheck.Name = "JajniPrawyCheck";
+			this.JajniPrawyCheck.Size = new System.Drawing.Size(148, 24);
+			this.JajniPrawyCheck.TabIndex = 0;
+			this.JajniPrawyCheck.Text = "Przepływy naczyniowe";
+			// 
+			// JajnikPrawyPrzeplywy
+			// 
+			this.JajnikPrawyPrzeplywy.Location = new System.Drawing.Point(8, 32);
+			this.JajnikPrawyPrzeplywy.Name = "JajnikPrawyPrzeplywy";
+			this.JajnikPrawyPrzeplywy.Size = new System.Drawing.Size(680, 168);
+			this.JajnikPrawyPrzeplywy.TabIndex = 1;
+			// 
+			// JajnikPrawyInne
+			// 
+			this.JajnikPrawyInne.Location = new System.Drawing.Point(8, 204);
+			this.JajnikPrawyInne.Name = "JajnikPrawyInne";
+			this.JajnikPrawyInne.Size = new System.Drawing.Size(680, 372);
+			this.JajnikPrawyInne.TabIndex = 2;
+			// 
+			// Page7
+			// 
+			this.Controls.Add(this.JajnikPrawyInne);
+			this.Controls.Add(this.JajnikPrawyPrzeplywy);
+			this.Controls.Add(this.JajniPrawyCheck);
+			this.Name = "Page7";
+			this.Size = new System.Drawing.Size(700, 584);
+			this.ResumeLayout(false);
+		}
+		#endregion
+	}
+}
