@@ -53,14 +53,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(54, 20);
+			this.label1.Size = new System.Drawing.Size(64, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "wielkość";
 			// 
 			// WielkoscX
 			// 
 			this.WielkoscX.AllowFloat = true;
-			this.WielkoscX.Location = new System.Drawing.Point(66, 4);
+			this.WielkoscX.Location = new System.Drawing.Point(76, 4);
 			this.WielkoscX.Name = "WielkoscX";
 			this.WielkoscX.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscX.TabIndex = 1;
@@ -68,16 +68,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(110, 4);
+			this.label2.Location = new System.Drawing.Point(120, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(30, 20);
+			this.label2.Size = new System.Drawing.Size(36, 20);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "mm x";
 			// 
 			// WielkoscY
 			// 
 			this.WielkoscY.AllowFloat = true;
-			this.WielkoscY.Location = new System.Drawing.Point(144, 4);
+			this.WielkoscY.Location = new System.Drawing.Point(160, 4);
 			this.WielkoscY.Name = "WielkoscY";
 			this.WielkoscY.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscY.TabIndex = 3;
@@ -85,9 +85,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(188, 4);
+			this.label3.Location = new System.Drawing.Point(204, 4);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(18, 20);
+			this.label3.Size = new System.Drawing.Size(22, 20);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm";
 			// 

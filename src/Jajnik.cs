@@ -194,14 +194,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(54, 20);
+			this.label1.Size = new System.Drawing.Size(64, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "wielkość";
 			// 
 			// WielkoscX
 			// 
 			this.WielkoscX.AllowFloat = true;
-			this.WielkoscX.Location = new System.Drawing.Point(66, 4);
+			this.WielkoscX.Location = new System.Drawing.Point(76, 4);
 			this.WielkoscX.Name = "WielkoscX";
 			this.WielkoscX.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscX.TabIndex = 1;
@@ -209,16 +209,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(110, 4);
+			this.label2.Location = new System.Drawing.Point(120, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(30, 20);
+			this.label2.Size = new System.Drawing.Size(36, 20);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "mm x";
 			// 
 			// WielkoscY
 			// 
 			this.WielkoscY.AllowFloat = true;
-			this.WielkoscY.Location = new System.Drawing.Point(144, 4);
+			this.WielkoscY.Location = new System.Drawing.Point(160, 4);
 			this.WielkoscY.Name = "WielkoscY";
 			this.WielkoscY.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscY.TabIndex = 3;
@@ -226,16 +226,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(188, 4);
+			this.label3.Location = new System.Drawing.Point(204, 4);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(30, 20);
+			this.label3.Size = new System.Drawing.Size(36, 20);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm x";
 			// 
 			// WielkoscZ
 			// 
 			this.WielkoscZ.AllowFloat = true;
-			this.WielkoscZ.Location = new System.Drawing.Point(222, 4);
+			this.WielkoscZ.Location = new System.Drawing.Point(244, 4);
 			this.WielkoscZ.Name = "WielkoscZ";
 			this.WielkoscZ.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscZ.TabIndex = 5;
@@ -243,32 +243,32 @@ namespace Lormebex.Ginekologia
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(266, 4);
+			this.label4.Location = new System.Drawing.Point(288, 4);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(18, 20);
+			this.label4.Size = new System.Drawing.Size(22, 20);
 			this.label4.TabIndex = 6;
 			this.label4.Text = "mm";
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(288, 4);
+			this.label5.Location = new System.Drawing.Point(314, 4);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(54, 20);
+			this.label5.Size = new System.Drawing.Size(64, 20);
 			this.label5.TabIndex = 7;
 			this.label5.Text = "objętość";
 			// 
 			// Objetosc
 			// 
-			this.Objetosc.Location = new System.Drawing.Point(346, 4);
+			this.Objetosc.Location = new System.Drawing.Point(382, 4);
 			this.Objetosc.Name = "Objetosc";
 			this.Objetosc.Size = new System.Drawing.Size(48, 20);
 			this.Objetosc.TabIndex = 8;
 			// 
 			// label6
 			// 
-			this.label6.Location = new System.Drawing.Point(398, 4);
+			this.label6.Location = new System.Drawing.Point(434, 4);
 			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(24, 20);
+			this.label6.Size = new System.Drawing.Size(29, 20);
 			this.label6.TabIndex = 9;
 			this.label6.Text = "cm³";
 			// 
@@ -276,7 +276,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBoxJajnikLity.Location = new System.Drawing.Point(8, 28);
 			this.checkBoxJajnikLity.Name = "checkBoxJajnikLity";
-			this.checkBoxJajnikLity.Size = new System.Drawing.Size(118, 24);
+			this.checkBoxJajnikLity.Size = new System.Drawing.Size(131, 24);
 			this.checkBoxJajnikLity.TabIndex = 10;
 			this.checkBoxJajnikLity.Text = "o budowie litej";
 			// 
@@ -284,14 +284,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PecherzykCheckBox.Location = new System.Drawing.Point(8, 56);
 			this.PecherzykCheckBox.Name = "PecherzykCheckBox";
-			this.PecherzykCheckBox.Size = new System.Drawing.Size(112, 24);
+			this.PecherzykCheckBox.Size = new System.Drawing.Size(124, 24);
 			this.PecherzykCheckBox.TabIndex = 11;
 			this.PecherzykCheckBox.Text = "z pęcherzykami";
 			// 
 			// PecherzykSelector
 			// 
 			this.PecherzykSelector.AllowAddrRemove = true;
-			this.PecherzykSelector.Location = new System.Drawing.Point(124, 56);
+			this.PecherzykSelector.Location = new System.Drawing.Point(136, 56);
 			this.PecherzykSelector.Name = "PecherzykSelector";
 			this.PecherzykSelector.SelectorText = "Pęcherzyk";
 			this.PecherzykSelector.Size = new System.Drawing.Size(176, 16);
@@ -300,7 +300,7 @@ namespace Lormebex.Ginekologia
 			// 
 			// Pecherzyk
 			// 
-			this.Pecherzyk.Location = new System.Drawing.Point(304, 56);
+			this.Pecherzyk.Location = new System.Drawing.Point(316, 56);
 			this.Pecherzyk.Name = "Pecherzyk";
 			this.Pecherzyk.Size = new System.Drawing.Size(200, 32);
 			this.Pecherzyk.TabIndex = 13;
@@ -309,14 +309,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.CialkoCheck.Location = new System.Drawing.Point(8, 92);
 			this.CialkoCheck.Name = "CialkoCheck";
-			this.CialkoCheck.Size = new System.Drawing.Size(130, 24);
+			this.CialkoCheck.Size = new System.Drawing.Size(145, 24);
 			this.CialkoCheck.TabIndex = 14;
 			this.CialkoCheck.Text = "z ciałkiem żółtym";
 			// 
 			// itemSelectorCialko
 			// 
 			this.itemSelectorCialko.AllowAddrRemove = true;
-			this.itemSelectorCialko.Location = new System.Drawing.Point(142, 92);
+			this.itemSelectorCialko.Location = new System.Drawing.Point(157, 92);
 			this.itemSelectorCialko.Name = "itemSelectorCialko";
 			this.itemSelectorCialko.SelectorText = "Ciałko";
 			this.itemSelectorCialko.Size = new System.Drawing.Size(176, 16);
@@ -325,7 +325,7 @@ namespace Lormebex.Ginekologia
 			// 
 			// cialko
 			// 
-			this.cialko.Location = new System.Drawing.Point(322, 92);
+			this.cialko.Location = new System.Drawing.Point(337, 92);
 			this.cialko.Name = "cialko";
 			this.cialko.Size = new System.Drawing.Size(260, 32);
 			this.cialko.TabIndex = 16;
@@ -335,7 +335,7 @@ namespace Lormebex.Ginekologia
 			this.radioButton1.Checked = true;
 			this.radioButton1.Location = new System.Drawing.Point(8, 128);
 			this.radioButton1.Name = "radioButton1";
-			this.radioButton1.Size = new System.Drawing.Size(196, 24);
+			this.radioButton1.Size = new System.Drawing.Size(222, 24);
 			this.radioButton1.TabIndex = 17;
 			this.radioButton1.Text = "o prawidłowej echostrukturze";
 			// 
@@ -343,7 +343,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton2.Location = new System.Drawing.Point(8, 156);
 			this.radioButton2.Name = "radioButton2";
-			this.radioButton2.Size = new System.Drawing.Size(304, 24);
+			this.radioButton2.Size = new System.Drawing.Size(348, 24);
 			this.radioButton2.TabIndex = 18;
 			this.radioButton2.Text = "w okolicy przydatków patologii nie stwierdzono";
 			// 
@@ -351,15 +351,15 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton3.Location = new System.Drawing.Point(8, 184);
 			this.radioButton3.Name = "radioButton3";
-			this.radioButton3.Size = new System.Drawing.Size(178, 24);
+			this.radioButton3.Size = new System.Drawing.Size(201, 24);
 			this.radioButton3.TabIndex = 19;
 			this.radioButton3.Text = "o zatartej echostrukturze";
 			// 
 			// checkBoxStanZapalny
 			// 
-			this.checkBoxStanZapalny.Location = new System.Drawing.Point(190, 184);
+			this.checkBoxStanZapalny.Location = new System.Drawing.Point(213, 184);
 			this.checkBoxStanZapalny.Name = "checkBoxStanZapalny";
-			this.checkBoxStanZapalny.Size = new System.Drawing.Size(190, 24);
+			this.checkBoxStanZapalny.Size = new System.Drawing.Size(215, 24);
 			this.checkBoxStanZapalny.TabIndex = 20;
 			this.checkBoxStanZapalny.Text = "podejrzenie stanu zapalnego";
 			// 
@@ -367,7 +367,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton4.Location = new System.Drawing.Point(8, 212);
 			this.radioButton4.Name = "radioButton4";
-			this.radioButton4.Size = new System.Drawing.Size(202, 24);
+			this.radioButton4.Size = new System.Drawing.Size(229, 24);
 			this.radioButton4.TabIndex = 21;
 			this.radioButton4.Text = "o budowie drobnopęcherzykowej";
 			// 
@@ -375,7 +375,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton5.Location = new System.Drawing.Point(8, 240);
 			this.radioButton5.Name = "radioButton5";
-			this.radioButton5.Size = new System.Drawing.Size(448, 24);
+			this.radioButton5.Size = new System.Drawing.Size(516, 24);
 			this.radioButton5.TabIndex = 22;
 			this.radioButton5.Text = "z hiperechogenicznym zrębem i licznymi obwodowo ułożonymi pęcherzykami";
 			// 
@@ -390,7 +390,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBoxPCOS.Location = new System.Drawing.Point(412, 268);
 			this.checkBoxPCOS.Name = "checkBoxPCOS";
-			this.checkBoxPCOS.Size = new System.Drawing.Size(124, 24);
+			this.checkBoxPCOS.Size = new System.Drawing.Size(138, 24);
 			this.checkBoxPCOS.TabIndex = 24;
 			this.checkBoxPCOS.Text = "podejrzenie PCOS";
 			// 
@@ -398,7 +398,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton6.Location = new System.Drawing.Point(8, 296);
 			this.radioButton6.Name = "radioButton6";
-			this.radioButton6.Size = new System.Drawing.Size(130, 24);
+			this.radioButton6.Size = new System.Drawing.Size(145, 24);
 			this.radioButton6.TabIndex = 25;
 			this.radioButton6.Text = "powiększony przez";
 			// 
@@ -421,13 +421,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox1.Location = new System.Drawing.Point(8, 4);
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new System.Drawing.Size(208, 24);
+			this.checkBox1.Size = new System.Drawing.Size(236, 24);
 			this.checkBox1.TabIndex = 0;
 			this.checkBox1.Text = "Obraz podejrzany onkologicznie";
 			// 
 			// textBoxPodejrzanyOnko
 			// 
-			this.textBoxPodejrzanyOnko.Location = new System.Drawing.Point(220, 4);
+			this.textBoxPodejrzanyOnko.Location = new System.Drawing.Point(248, 4);
 			this.textBoxPodejrzanyOnko.Name = "textBoxPodejrzanyOnko";
 			this.textBoxPodejrzanyOnko.Size = new System.Drawing.Size(360, 20);
 			this.textBoxPodejrzanyOnko.TabIndex = 1;
@@ -436,15 +436,15 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox2.Location = new System.Drawing.Point(8, 32);
 			this.checkBox2.Name = "checkBox2";
-			this.checkBox2.Size = new System.Drawing.Size(262, 24);
+			this.checkBox2.Size = new System.Drawing.Size(299, 24);
 			this.checkBox2.TabIndex = 2;
 			this.checkBox2.Text = "Może odpowiadać torbieli ciałka żółtego";
 			// 
 			// checkBox3
 			// 
-			this.checkBox3.Location = new System.Drawing.Point(274, 32);
+			this.checkBox3.Location = new System.Drawing.Point(311, 32);
 			this.checkBox3.Name = "checkBox3";
-			this.checkBox3.Size = new System.Drawing.Size(172, 24);
+			this.checkBox3.Size = new System.Drawing.Size(194, 24);
 			this.checkBox3.TabIndex = 3;
 			this.checkBox3.Text = "Może odpowiadać teratoma";
 			// 
@@ -452,31 +452,31 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox4.Location = new System.Drawing.Point(8, 60);
 			this.checkBox4.Name = "checkBox4";
-			this.checkBox4.Size = new System.Drawing.Size(196, 24);
+			this.checkBox4.Size = new System.Drawing.Size(222, 24);
 			this.checkBox4.TabIndex = 4;
 			this.checkBox4.Text = "Może odpowiadać endometrioma";
 			// 
 			// checkBox5
 			// 
-			this.checkBox5.Location = new System.Drawing.Point(208, 60);
+			this.checkBox5.Location = new System.Drawing.Point(234, 60);
 			this.checkBox5.Name = "checkBox5";
-			this.checkBox5.Size = new System.Drawing.Size(70, 24);
+			this.checkBox5.Size = new System.Drawing.Size(75, 24);
 			this.checkBox5.TabIndex = 5;
 			this.checkBox5.Text = "torbiel";
 			// 
 			// checkBox6
 			// 
-			this.checkBox6.Location = new System.Drawing.Point(282, 60);
+			this.checkBox6.Location = new System.Drawing.Point(313, 60);
 			this.checkBox6.Name = "checkBox6";
-			this.checkBox6.Size = new System.Drawing.Size(94, 24);
+			this.checkBox6.Size = new System.Drawing.Size(103, 24);
 			this.checkBox6.TabIndex = 6;
 			this.checkBox6.Text = "zmianę litą";
 			// 
 			// checkBox7
 			// 
-			this.checkBox7.Location = new System.Drawing.Point(380, 60);
+			this.checkBox7.Location = new System.Drawing.Point(420, 60);
 			this.checkBox7.Name = "checkBox7";
-			this.checkBox7.Size = new System.Drawing.Size(172, 24);
+			this.checkBox7.Size = new System.Drawing.Size(194, 24);
 			this.checkBox7.TabIndex = 7;
 			this.checkBox7.Text = "zmianę torbielowato-litą";
 			// 
@@ -484,14 +484,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label7.Location = new System.Drawing.Point(8, 420);
 			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(48, 20);
+			this.label7.Size = new System.Drawing.Size(57, 20);
 			this.label7.TabIndex = 27;
 			this.label7.Text = "torbiel";
 			// 
 			// TorbielSelector
 			// 
 			this.TorbielSelector.AllowAddrRemove = true;
-			this.TorbielSelector.Location = new System.Drawing.Point(60, 420);
+			this.TorbielSelector.Location = new System.Drawing.Point(69, 420);
 			this.TorbielSelector.Name = "TorbielSelector";
 			this.TorbielSelector.SelectorText = "Torbiel";
 			this.TorbielSelector.Size = new System.Drawing.Size(176, 16);
@@ -509,14 +509,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label8.Location = new System.Drawing.Point(8, 680);
 			this.label8.Name = "label8";
-			this.label8.Size = new System.Drawing.Size(72, 20);
+			this.label8.Size = new System.Drawing.Size(85, 20);
 			this.label8.TabIndex = 30;
 			this.label8.Text = "zmiana lita";
 			// 
 			// LitaSelector
 			// 
 			this.LitaSelector.AllowAddrRemove = true;
-			this.LitaSelector.Location = new System.Drawing.Point(84, 680);
+			this.LitaSelector.Location = new System.Drawing.Point(97, 680);
 			this.LitaSelector.Name = "LitaSelector";
 			this.LitaSelector.SelectorText = "Zmiana";
 			this.LitaSelector.Size = new System.Drawing.Size(176, 16);
@@ -534,14 +534,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label9.Location = new System.Drawing.Point(8, 756);
 			this.label9.Name = "label9";
-			this.label9.Size = new System.Drawing.Size(150, 20);
+			this.label9.Size = new System.Drawing.Size(176, 20);
 			this.label9.TabIndex = 33;
 			this.label9.Text = "zmiana torbielowato-lita";
 			// 
 			// TorbielLitaSelector
 			// 
 			this.TorbielLitaSelector.AllowAddrRemove = true;
-			this.TorbielLitaSelector.Location = new System.Drawing.Point(162, 756);
+			this.TorbielLitaSelector.Location = new System.Drawing.Point(188, 756);
 			this.TorbielLitaSelector.Name = "TorbielLitaSelector";
 			this.TorbielLitaSelector.SelectorText = "Zmiana";
 			this.TorbielLitaSelector.Size = new System.Drawing.Size(176, 16);
@@ -559,13 +559,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton7.Location = new System.Drawing.Point(8, 1016);
 			this.radioButton7.Name = "radioButton7";
-			this.radioButton7.Size = new System.Drawing.Size(178, 24);
+			this.radioButton7.Size = new System.Drawing.Size(201, 24);
 			this.radioButton7.TabIndex = 36;
 			this.radioButton7.Text = "stan po usunięciu jajnika";
 			// 
 			// PoUsunieciu
 			// 
-			this.PoUsunieciu.Location = new System.Drawing.Point(190, 1016);
+			this.PoUsunieciu.Location = new System.Drawing.Point(213, 1016);
 			this.PoUsunieciu.Name = "PoUsunieciu";
 			this.PoUsunieciu.Size = new System.Drawing.Size(400, 20);
 			this.PoUsunieciu.TabIndex = 37;
@@ -574,7 +574,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton8.Location = new System.Drawing.Point(8, 1044);
 			this.radioButton8.Name = "radioButton8";
-			this.radioButton8.Size = new System.Drawing.Size(370, 24);
+			this.radioButton8.Size = new System.Drawing.Size(425, 24);
 			this.radioButton8.TabIndex = 38;
 			this.radioButton8.Text = "guz miednicy małej o trudnym do ustalenia punkcie wyjścia";
 			// 
@@ -589,13 +589,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label10.Location = new System.Drawing.Point(8, 1112);
 			this.label10.Name = "label10";
-			this.label10.Size = new System.Drawing.Size(60, 20);
+			this.label10.Size = new System.Drawing.Size(71, 20);
 			this.label10.TabIndex = 1;
 			this.label10.Text = "Komentarz";
 			// 
 			// textBoxKomentAll
 			// 
-			this.textBoxKomentAll.Location = new System.Drawing.Point(72, 1112);
+			this.textBoxKomentAll.Location = new System.Drawing.Point(83, 1112);
 			this.textBoxKomentAll.Name = "textBoxKomentAll";
 			this.textBoxKomentAll.Size = new System.Drawing.Size(560, 20);
 			this.textBoxKomentAll.TabIndex = 2;

@@ -132,22 +132,22 @@ namespace Lormebex.Ginekologia
 			// 
 			this.WodniakCheck.Location = new System.Drawing.Point(8, 4);
 			this.WodniakCheck.Name = "WodniakCheck";
-			this.WodniakCheck.Size = new System.Drawing.Size(124, 24);
+			this.WodniakCheck.Size = new System.Drawing.Size(138, 24);
 			this.WodniakCheck.TabIndex = 0;
 			this.WodniakCheck.Text = "Wodniak jajowodu";
 			// 
 			// label1
 			// 
-			this.label1.Location = new System.Drawing.Point(136, 4);
+			this.label1.Location = new System.Drawing.Point(150, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(60, 20);
+			this.label1.Size = new System.Drawing.Size(71, 20);
 			this.label1.TabIndex = 1;
 			this.label1.Text = "szerokość";
 			// 
 			// Szerokosc
 			// 
 			this.Szerokosc.AllowFloat = true;
-			this.Szerokosc.Location = new System.Drawing.Point(200, 4);
+			this.Szerokosc.Location = new System.Drawing.Point(225, 4);
 			this.Szerokosc.Name = "Szerokosc";
 			this.Szerokosc.Size = new System.Drawing.Size(40, 20);
 			this.Szerokosc.TabIndex = 2;
@@ -155,9 +155,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(244, 4);
+			this.label2.Location = new System.Drawing.Point(269, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(18, 20);
+			this.label2.Size = new System.Drawing.Size(22, 20);
 			this.label2.TabIndex = 3;
 			this.label2.Text = "mm";
 			// 
@@ -165,14 +165,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.TorbielCheck.Location = new System.Drawing.Point(8, 32);
 			this.TorbielCheck.Name = "TorbielCheck";
-			this.TorbielCheck.Size = new System.Drawing.Size(160, 24);
+			this.TorbielCheck.Size = new System.Drawing.Size(180, 24);
 			this.TorbielCheck.TabIndex = 4;
 			this.TorbielCheck.Text = "Torbiel okołojajnikowa";
 			// 
 			// TorbielX
 			// 
 			this.TorbielX.AllowFloat = true;
-			this.TorbielX.Location = new System.Drawing.Point(172, 32);
+			this.TorbielX.Location = new System.Drawing.Point(192, 32);
 			this.TorbielX.Name = "TorbielX";
 			this.TorbielX.Size = new System.Drawing.Size(40, 20);
 			this.TorbielX.TabIndex = 5;
@@ -180,16 +180,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(216, 32);
+			this.label3.Location = new System.Drawing.Point(236, 32);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(30, 20);
+			this.label3.Size = new System.Drawing.Size(36, 20);
 			this.label3.TabIndex = 6;
 			this.label3.Text = "mm x";
 			// 
 			// TorbielY
 			// 
 			this.TorbielY.AllowFloat = true;
-			this.TorbielY.Location = new System.Drawing.Point(250, 32);
+			this.TorbielY.Location = new System.Drawing.Point(276, 32);
 			this.TorbielY.Name = "TorbielY";
 			this.TorbielY.Size = new System.Drawing.Size(40, 20);
 			this.TorbielY.TabIndex = 7;
@@ -197,16 +197,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(294, 32);
+			this.label4.Location = new System.Drawing.Point(320, 32);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(30, 20);
+			this.label4.Size = new System.Drawing.Size(36, 20);
 			this.label4.TabIndex = 8;
 			this.label4.Text = "mm x";
 			// 
 			// TorbielZ
 			// 
 			this.TorbielZ.AllowFloat = true;
-			this.TorbielZ.Location = new System.Drawing.Point(328, 32);
+			this.TorbielZ.Location = new System.Drawing.Point(360, 32);
 			this.TorbielZ.Name = "TorbielZ";
 			this.TorbielZ.Size = new System.Drawing.Size(40, 20);
 			this.TorbielZ.TabIndex = 9;
@@ -214,15 +214,15 @@ namespace Lormebex.Ginekologia
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(372, 32);
+			this.label5.Location = new System.Drawing.Point(404, 32);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(18, 20);
+			this.label5.Size = new System.Drawing.Size(22, 20);
 			this.label5.TabIndex = 10;
 			this.label5.Text = "mm";
 			// 
 			// TorbielKoment
 			// 
-			this.TorbielKoment.Location = new System.Drawing.Point(394, 32);
+			this.TorbielKoment.Location = new System.Drawing.Point(430, 32);
 			this.TorbielKoment.Name = "TorbielKoment";
 			this.TorbielKoment.Size = new System.Drawing.Size(240, 20);
 			this.TorbielKoment.TabIndex = 11;
@@ -231,13 +231,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PrzymaciczaCheck.Location = new System.Drawing.Point(8, 60);
 			this.PrzymaciczaCheck.Name = "PrzymaciczaCheck";
-			this.PrzymaciczaCheck.Size = new System.Drawing.Size(94, 24);
+			this.PrzymaciczaCheck.Size = new System.Drawing.Size(103, 24);
 			this.PrzymaciczaCheck.TabIndex = 12;
 			this.PrzymaciczaCheck.Text = "Przymacicza";
 			// 
 			// Przymacicza
 			// 
-			this.Przymacicza.Location = new System.Drawing.Point(106, 60);
+			this.Przymacicza.Location = new System.Drawing.Point(115, 60);
 			this.Przymacicza.Name = "Przymacicza";
 			this.Przymacicza.Size = new System.Drawing.Size(480, 20);
 			this.Przymacicza.TabIndex = 13;
@@ -246,15 +246,15 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PozamacicznaCheck.Location = new System.Drawing.Point(8, 88);
 			this.PozamacicznaCheck.Name = "PozamacicznaCheck";
-			this.PozamacicznaCheck.Size = new System.Drawing.Size(244, 24);
+			this.PozamacicznaCheck.Size = new System.Drawing.Size(278, 24);
 			this.PozamacicznaCheck.TabIndex = 14;
 			this.PozamacicznaCheck.Text = "Echo podejrzane o ciążę pozamaciczną";
 			// 
 			// DoczesnowyCheck
 			// 
-			this.DoczesnowyCheck.Location = new System.Drawing.Point(256, 88);
+			this.DoczesnowyCheck.Location = new System.Drawing.Point(290, 88);
 			this.DoczesnowyCheck.Name = "DoczesnowyCheck";
-			this.DoczesnowyCheck.Size = new System.Drawing.Size(124, 24);
+			this.DoczesnowyCheck.Size = new System.Drawing.Size(138, 24);
 			this.DoczesnowyCheck.TabIndex = 15;
 			this.DoczesnowyCheck.Text = "objaw doczesnowy";
 			// 
@@ -262,7 +262,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.WewnatrzCheck.Location = new System.Drawing.Point(8, 116);
 			this.WewnatrzCheck.Name = "WewnatrzCheck";
-			this.WewnatrzCheck.Size = new System.Drawing.Size(142, 24);
+			this.WewnatrzCheck.Size = new System.Drawing.Size(159, 24);
 			this.WewnatrzCheck.TabIndex = 16;
 			this.WewnatrzCheck.Text = "echo płodu wewnątrz";
 			// 
@@ -280,15 +280,15 @@ namespace Lormebex.Ginekologia
 			this.radioButton1.Checked = true;
 			this.radioButton1.Location = new System.Drawing.Point(8, 4);
 			this.radioButton1.Name = "radioButton1";
-			this.radioButton1.Size = new System.Drawing.Size(106, 24);
+			this.radioButton1.Size = new System.Drawing.Size(117, 24);
 			this.radioButton1.TabIndex = 0;
 			this.radioButton1.Text = "z akcją serca";
 			// 
 			// radioButton2
 			// 
-			this.radioButton2.Location = new System.Drawing.Point(118, 4);
+			this.radioButton2.Location = new System.Drawing.Point(129, 4);
 			this.radioButton2.Name = "radioButton2";
-			this.radioButton2.Size = new System.Drawing.Size(118, 24);
+			this.radioButton2.Size = new System.Drawing.Size(131, 24);
 			this.radioButton2.TabIndex = 1;
 			this.radioButton2.Text = "bez akcji serca";
 			// 
@@ -296,14 +296,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label6.Location = new System.Drawing.Point(8, 184);
 			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(18, 20);
+			this.label6.Size = new System.Drawing.Size(22, 20);
 			this.label6.TabIndex = 18;
 			this.label6.Text = "GS";
 			// 
 			// SrednicaPecherzyka
 			// 
 			this.SrednicaPecherzyka.AllowFloat = true;
-			this.SrednicaPecherzyka.Location = new System.Drawing.Point(30, 184);
+			this.SrednicaPecherzyka.Location = new System.Drawing.Point(34, 184);
 			this.SrednicaPecherzyka.Name = "SrednicaPecherzyka";
 			this.SrednicaPecherzyka.Size = new System.Drawing.Size(40, 20);
 			this.SrednicaPecherzyka.TabIndex = 19;
@@ -311,9 +311,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label7
 			// 
-			this.label7.Location = new System.Drawing.Point(74, 184);
+			this.label7.Location = new System.Drawing.Point(78, 184);
 			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(18, 20);
+			this.label7.Size = new System.Drawing.Size(22, 20);
 			this.label7.TabIndex = 20;
 			this.label7.Text = "mm";
 			// 
@@ -333,28 +333,28 @@ namespace Lormebex.Ginekologia
 			this.checkBox1.Checked = true;
 			this.checkBox1.Location = new System.Drawing.Point(8, 4);
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new System.Drawing.Size(70, 24);
+			this.checkBox1.Size = new System.Drawing.Size(75, 24);
 			this.checkBox1.TabIndex = 0;
 			this.checkBox1.Text = "Hellman";
 			// 
 			// Hellman
 			// 
-			this.Hellman.Location = new System.Drawing.Point(82, 4);
+			this.Hellman.Location = new System.Drawing.Point(87, 4);
 			this.Hellman.Name = "Hellman";
 			this.Hellman.Size = new System.Drawing.Size(80, 20);
 			this.Hellman.TabIndex = 1;
 			// 
 			// checkBox2
 			// 
-			this.checkBox2.Location = new System.Drawing.Point(166, 4);
+			this.checkBox2.Location = new System.Drawing.Point(171, 4);
 			this.checkBox2.Name = "checkBox2";
-			this.checkBox2.Size = new System.Drawing.Size(70, 24);
+			this.checkBox2.Size = new System.Drawing.Size(75, 24);
 			this.checkBox2.TabIndex = 2;
 			this.checkBox2.Text = "Hansman";
 			// 
 			// Hansman
 			// 
-			this.Hansman.Location = new System.Drawing.Point(240, 4);
+			this.Hansman.Location = new System.Drawing.Point(250, 4);
 			this.Hansman.Name = "Hansman";
 			this.Hansman.Size = new System.Drawing.Size(80, 20);
 			this.Hansman.TabIndex = 3;
@@ -363,14 +363,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label8.Location = new System.Drawing.Point(8, 248);
 			this.label8.Name = "label8";
-			this.label8.Size = new System.Drawing.Size(24, 20);
+			this.label8.Size = new System.Drawing.Size(29, 20);
 			this.label8.TabIndex = 22;
 			this.label8.Text = "CRL";
 			// 
 			// CRL
 			// 
 			this.CRL.AllowFloat = true;
-			this.CRL.Location = new System.Drawing.Point(36, 248);
+			this.CRL.Location = new System.Drawing.Point(41, 248);
 			this.CRL.Name = "CRL";
 			this.CRL.Size = new System.Drawing.Size(40, 20);
 			this.CRL.TabIndex = 23;
@@ -378,9 +378,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label9
 			// 
-			this.label9.Location = new System.Drawing.Point(80, 248);
+			this.label9.Location = new System.Drawing.Point(85, 248);
 			this.label9.Name = "label9";
-			this.label9.Size = new System.Drawing.Size(18, 20);
+			this.label9.Size = new System.Drawing.Size(22, 20);
 			this.label9.TabIndex = 24;
 			this.label9.Text = "mm";
 			// 
@@ -396,7 +396,7 @@ namespace Lormebex.Ginekologia
 			this.CRLPanel.Controls.Add(this.checkBox3);
 			this.CRLPanel.Location = new System.Drawing.Point(8, 272);
 			this.CRLPanel.Name = "CRLPanel";
-			this.CRLPanel.Size = new System.Drawing.Size(664, 36);
+			this.CRLPanel.Size = new System.Drawing.Size(664, 60);
 			this.CRLPanel.TabIndex = 25;
 			// 
 			// checkBox3
@@ -404,81 +404,81 @@ namespace Lormebex.Ginekologia
 			this.checkBox3.Checked = true;
 			this.checkBox3.Location = new System.Drawing.Point(8, 4);
 			this.checkBox3.Name = "checkBox3";
-			this.checkBox3.Size = new System.Drawing.Size(70, 24);
+			this.checkBox3.Size = new System.Drawing.Size(75, 24);
 			this.checkBox3.TabIndex = 0;
 			this.checkBox3.Text = "Hadlock";
 			// 
 			// HadlockEcho
 			// 
-			this.HadlockEcho.Location = new System.Drawing.Point(82, 4);
+			this.HadlockEcho.Location = new System.Drawing.Point(87, 4);
 			this.HadlockEcho.Name = "HadlockEcho";
 			this.HadlockEcho.Size = new System.Drawing.Size(80, 20);
 			this.HadlockEcho.TabIndex = 1;
 			// 
 			// checkBox4
 			// 
-			this.checkBox4.Location = new System.Drawing.Point(166, 4);
+			this.checkBox4.Location = new System.Drawing.Point(171, 4);
 			this.checkBox4.Name = "checkBox4";
-			this.checkBox4.Size = new System.Drawing.Size(76, 24);
+			this.checkBox4.Size = new System.Drawing.Size(82, 24);
 			this.checkBox4.TabIndex = 2;
 			this.checkBox4.Text = "Hansmann";
 			// 
 			// HansmanEcho
 			// 
-			this.HansmanEcho.Location = new System.Drawing.Point(246, 4);
+			this.HansmanEcho.Location = new System.Drawing.Point(257, 4);
 			this.HansmanEcho.Name = "HansmanEcho";
 			this.HansmanEcho.Size = new System.Drawing.Size(80, 20);
 			this.HansmanEcho.TabIndex = 3;
 			// 
 			// checkBox5
 			// 
-			this.checkBox5.Location = new System.Drawing.Point(330, 4);
+			this.checkBox5.Location = new System.Drawing.Point(341, 4);
 			this.checkBox5.Name = "checkBox5";
-			this.checkBox5.Size = new System.Drawing.Size(76, 24);
+			this.checkBox5.Size = new System.Drawing.Size(82, 24);
 			this.checkBox5.TabIndex = 4;
 			this.checkBox5.Text = "Campbell";
 			// 
 			// CampbellEcho
 			// 
-			this.CampbellEcho.Location = new System.Drawing.Point(410, 4);
+			this.CampbellEcho.Location = new System.Drawing.Point(427, 4);
 			this.CampbellEcho.Name = "CampbellEcho";
 			this.CampbellEcho.Size = new System.Drawing.Size(80, 20);
 			this.CampbellEcho.TabIndex = 5;
 			// 
 			// checkBox6
 			// 
-			this.checkBox6.Location = new System.Drawing.Point(494, 4);
+			this.checkBox6.Location = new System.Drawing.Point(511, 4);
 			this.checkBox6.Name = "checkBox6";
-			this.checkBox6.Size = new System.Drawing.Size(64, 24);
+			this.checkBox6.Size = new System.Drawing.Size(68, 24);
 			this.checkBox6.TabIndex = 6;
 			this.checkBox6.Text = "Jeanty";
 			// 
 			// JeantyEcho
 			// 
-			this.JeantyEcho.Location = new System.Drawing.Point(562, 4);
+			this.JeantyEcho.Location = new System.Drawing.Point(8, 32);
 			this.JeantyEcho.Name = "JeantyEcho";
 			this.JeantyEcho.Size = new System.Drawing.Size(80, 20);
 			this.JeantyEcho.TabIndex = 7;
 			// 
 			// WzmozonyCheck
 			// 
-			this.WzmozonyCheck.Location = new System.Drawing.Point(8, 312);
+			this.WzmozonyCheck.Location = new System.Drawing.Point(8, 336);
 			this.WzmozonyCheck.Name = "WzmozonyCheck";
-			this.WzmozonyCheck.Size = new System.Drawing.Size(256, 24);
+			this.WzmozonyCheck.Size = new System.Drawing.Size(292, 24);
 			this.WzmozonyCheck.TabIndex = 26;
 			this.WzmozonyCheck.Text = "wzmożony, obwodowy przepływ naczyniowy";
 			// 
 			// LokalizacjaCheck
 			// 
-			this.LokalizacjaCheck.Location = new System.Drawing.Point(8, 340);
+			this.LokalizacjaCheck.Location = new System.Drawing.Point(8, 364);
 			this.LokalizacjaCheck.Name = "LokalizacjaCheck";
-			this.LokalizacjaCheck.Size = new System.Drawing.Size(94, 24);
+			this.LokalizacjaCheck.Size = new System.Drawing.Size(103, 24);
 			this.LokalizacjaCheck.TabIndex = 27;
 			this.LokalizacjaCheck.Text = "lokalizacja";
 			// 
 			// Lokalizacja
 			// 
-			this.Lokalizacja.Location = new System.Drawing.Point(106, 340);
+			this.Lokalizacja.Location = new System.Drawing.Point(115, 364);
 			this.Lokalizacja.Name = "Lokalizacja";
 			this.Lokalizacja.Size = new System.Drawing.Size(480, 20);
 			this.Lokalizacja.TabIndex = 28;
@@ -515,7 +515,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.WodniakCheck);
 			this.Name = "JajnikInne";
-			this.Size = new System.Drawing.Size(680, 372);
+			this.Size = new System.Drawing.Size(680, 396);
 			this.WewnatrzPanel.ResumeLayout(false);
 			this.SrednicaPanel.ResumeLayout(false);
 			this.CRLPanel.ResumeLayout(false);

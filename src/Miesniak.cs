@@ -61,29 +61,29 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(72, 20);
+			this.label1.Size = new System.Drawing.Size(85, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "lokalizacja";
 			// 
 			// Lokalizacja
 			// 
-			this.Lokalizacja.Location = new System.Drawing.Point(84, 4);
+			this.Lokalizacja.Location = new System.Drawing.Point(8, 28);
 			this.Lokalizacja.Name = "Lokalizacja";
 			this.Lokalizacja.Size = new System.Drawing.Size(420, 20);
 			this.Lokalizacja.TabIndex = 1;
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(8, 28);
+			this.label2.Location = new System.Drawing.Point(8, 52);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(48, 20);
+			this.label2.Size = new System.Drawing.Size(57, 20);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "wymiary";
 			// 
 			// WymiaryX
 			// 
 			this.WymiaryX.AllowFloat = true;
-			this.WymiaryX.Location = new System.Drawing.Point(60, 28);
+			this.WymiaryX.Location = new System.Drawing.Point(69, 52);
 			this.WymiaryX.Name = "WymiaryX";
 			this.WymiaryX.Size = new System.Drawing.Size(40, 20);
 			this.WymiaryX.TabIndex = 3;
@@ -91,16 +91,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(104, 28);
+			this.label3.Location = new System.Drawing.Point(113, 52);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(30, 20);
+			this.label3.Size = new System.Drawing.Size(36, 20);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm x";
 			// 
 			// WymiaryY
 			// 
 			this.WymiaryY.AllowFloat = true;
-			this.WymiaryY.Location = new System.Drawing.Point(138, 28);
+			this.WymiaryY.Location = new System.Drawing.Point(153, 52);
 			this.WymiaryY.Name = "WymiaryY";
 			this.WymiaryY.Size = new System.Drawing.Size(40, 20);
 			this.WymiaryY.TabIndex = 5;
@@ -108,16 +108,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(182, 28);
+			this.label4.Location = new System.Drawing.Point(197, 52);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(30, 20);
+			this.label4.Size = new System.Drawing.Size(36, 20);
 			this.label4.TabIndex = 6;
 			this.label4.Text = "mm x";
 			// 
 			// WymiaryZ
 			// 
 			this.WymiaryZ.AllowFloat = true;
-			this.WymiaryZ.Location = new System.Drawing.Point(216, 28);
+			this.WymiaryZ.Location = new System.Drawing.Point(237, 52);
 			this.WymiaryZ.Name = "WymiaryZ";
 			this.WymiaryZ.Size = new System.Drawing.Size(40, 20);
 			this.WymiaryZ.TabIndex = 7;
@@ -125,9 +125,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(260, 28);
+			this.label5.Location = new System.Drawing.Point(281, 52);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(18, 20);
+			this.label5.Size = new System.Drawing.Size(22, 20);
 			this.label5.TabIndex = 8;
 			this.label5.Text = "mm";
 			// 
@@ -143,7 +143,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.Lokalizacja);
 			this.Controls.Add(this.label1);
 			this.Name = "Miesniak";
-			this.Size = new System.Drawing.Size(520, 56);
+			this.Size = new System.Drawing.Size(520, 80);
 			this.ResumeLayout(false);
 		}
 		#endregion

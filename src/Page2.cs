@@ -259,39 +259,39 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox1.Location = new System.Drawing.Point(8, 16);
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new System.Drawing.Size(100, 24);
+			this.checkBox1.Size = new System.Drawing.Size(110, 24);
 			this.checkBox1.TabIndex = 0;
 			this.checkBox1.Text = "przodozgięta";
 			// 
 			// checkBox2
 			// 
-			this.checkBox2.Location = new System.Drawing.Point(112, 16);
+			this.checkBox2.Location = new System.Drawing.Point(122, 16);
 			this.checkBox2.Name = "checkBox2";
-			this.checkBox2.Size = new System.Drawing.Size(88, 24);
+			this.checkBox2.Size = new System.Drawing.Size(96, 24);
 			this.checkBox2.TabIndex = 1;
 			this.checkBox2.Text = "tyłozgięta";
 			// 
 			// checkBox3
 			// 
-			this.checkBox3.Location = new System.Drawing.Point(204, 16);
+			this.checkBox3.Location = new System.Drawing.Point(222, 16);
 			this.checkBox3.Name = "checkBox3";
-			this.checkBox3.Size = new System.Drawing.Size(118, 24);
+			this.checkBox3.Size = new System.Drawing.Size(131, 24);
 			this.checkBox3.TabIndex = 2;
 			this.checkBox3.Text = "przodopochylona";
 			// 
 			// checkBox4
 			// 
-			this.checkBox4.Location = new System.Drawing.Point(326, 16);
+			this.checkBox4.Location = new System.Drawing.Point(357, 16);
 			this.checkBox4.Name = "checkBox4";
-			this.checkBox4.Size = new System.Drawing.Size(106, 24);
+			this.checkBox4.Size = new System.Drawing.Size(117, 24);
 			this.checkBox4.TabIndex = 3;
 			this.checkBox4.Text = "tyłopochylona";
 			// 
 			// checkBox5
 			// 
-			this.checkBox5.Location = new System.Drawing.Point(436, 16);
+			this.checkBox5.Location = new System.Drawing.Point(478, 16);
 			this.checkBox5.Name = "checkBox5";
-			this.checkBox5.Size = new System.Drawing.Size(142, 24);
+			this.checkBox5.Size = new System.Drawing.Size(159, 24);
 			this.checkBox5.TabIndex = 4;
 			this.checkBox5.Text = "przesunięta w prawo";
 			// 
@@ -299,7 +299,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox6.Location = new System.Drawing.Point(8, 44);
 			this.checkBox6.Name = "checkBox6";
-			this.checkBox6.Size = new System.Drawing.Size(136, 24);
+			this.checkBox6.Size = new System.Drawing.Size(152, 24);
 			this.checkBox6.TabIndex = 5;
 			this.checkBox6.Text = "przesunięta w lewo";
 			// 
@@ -307,13 +307,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 72);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(60, 20);
+			this.label1.Size = new System.Drawing.Size(71, 20);
 			this.label1.TabIndex = 6;
 			this.label1.Text = "komentarz";
 			// 
 			// Komentarz
 			// 
-			this.Komentarz.Location = new System.Drawing.Point(72, 72);
+			this.Komentarz.Location = new System.Drawing.Point(83, 72);
 			this.Komentarz.Name = "Komentarz";
 			this.Komentarz.Size = new System.Drawing.Size(560, 20);
 			this.Komentarz.TabIndex = 7;
@@ -331,7 +331,7 @@ namespace Lormebex.Ginekologia
 			this.BudowaGroup.Controls.Add(this.radioButton1);
 			this.BudowaGroup.Location = new System.Drawing.Point(8, 108);
 			this.BudowaGroup.Name = "BudowaGroup";
-			this.BudowaGroup.Size = new System.Drawing.Size(664, 120);
+			this.BudowaGroup.Size = new System.Drawing.Size(664, 144);
 			this.BudowaGroup.TabIndex = 1;
 			this.BudowaGroup.Text = "Budowa";
 			// 
@@ -340,62 +340,62 @@ namespace Lormebex.Ginekologia
 			this.radioButton1.Checked = true;
 			this.radioButton1.Location = new System.Drawing.Point(8, 16);
 			this.radioButton1.Name = "radioButton1";
-			this.radioButton1.Size = new System.Drawing.Size(88, 24);
+			this.radioButton1.Size = new System.Drawing.Size(96, 24);
 			this.radioButton1.TabIndex = 0;
 			this.radioButton1.Text = "prawidłowa";
 			// 
 			// radioButton2
 			// 
-			this.radioButton2.Location = new System.Drawing.Point(100, 16);
+			this.radioButton2.Location = new System.Drawing.Point(108, 16);
 			this.radioButton2.Name = "radioButton2";
-			this.radioButton2.Size = new System.Drawing.Size(118, 24);
+			this.radioButton2.Size = new System.Drawing.Size(131, 24);
 			this.radioButton2.TabIndex = 1;
 			this.radioButton2.Text = "macica łukowata";
 			// 
 			// PodwojnaRadio
 			// 
-			this.PodwojnaRadio.Location = new System.Drawing.Point(222, 16);
+			this.PodwojnaRadio.Location = new System.Drawing.Point(243, 16);
 			this.PodwojnaRadio.Name = "PodwojnaRadio";
-			this.PodwojnaRadio.Size = new System.Drawing.Size(118, 24);
+			this.PodwojnaRadio.Size = new System.Drawing.Size(131, 24);
 			this.PodwojnaRadio.TabIndex = 2;
 			this.PodwojnaRadio.Text = "macica podwójna";
 			this.PodwojnaRadio.CheckedChanged += new System.EventHandler(this.PodwojnaRadio_CheckedChanged);
 			// 
 			// radioButton3
 			// 
-			this.radioButton3.Location = new System.Drawing.Point(344, 16);
+			this.radioButton3.Location = new System.Drawing.Point(8, 44);
 			this.radioButton3.Name = "radioButton3";
-			this.radioButton3.Size = new System.Drawing.Size(256, 24);
+			this.radioButton3.Size = new System.Drawing.Size(292, 24);
 			this.radioButton3.TabIndex = 3;
 			this.radioButton3.Text = "macica jednorożna z rogiem szczątkowym";
 			// 
 			// radioButton4
 			// 
-			this.radioButton4.Location = new System.Drawing.Point(8, 44);
+			this.radioButton4.Location = new System.Drawing.Point(304, 44);
 			this.radioButton4.Name = "radioButton4";
-			this.radioButton4.Size = new System.Drawing.Size(118, 24);
+			this.radioButton4.Size = new System.Drawing.Size(131, 24);
 			this.radioButton4.TabIndex = 4;
 			this.radioButton4.Text = "macica dwurożna";
 			// 
 			// radioButton5
 			// 
-			this.radioButton5.Location = new System.Drawing.Point(130, 44);
+			this.radioButton5.Location = new System.Drawing.Point(439, 44);
 			this.radioButton5.Name = "radioButton5";
-			this.radioButton5.Size = new System.Drawing.Size(142, 24);
+			this.radioButton5.Size = new System.Drawing.Size(159, 24);
 			this.radioButton5.TabIndex = 5;
 			this.radioButton5.Text = "macica przegrodzona";
 			// 
 			// radioButton6
 			// 
-			this.radioButton6.Location = new System.Drawing.Point(276, 44);
+			this.radioButton6.Location = new System.Drawing.Point(602, 44);
 			this.radioButton6.Name = "radioButton6";
-			this.radioButton6.Size = new System.Drawing.Size(52, 24);
+			this.radioButton6.Size = new System.Drawing.Size(54, 24);
 			this.radioButton6.TabIndex = 6;
 			this.radioButton6.Text = "inne";
 			// 
 			// Inne
 			// 
-			this.Inne.Location = new System.Drawing.Point(332, 44);
+			this.Inne.Location = new System.Drawing.Point(8, 72);
 			this.Inne.Name = "Inne";
 			this.Inne.Size = new System.Drawing.Size(300, 20);
 			this.Inne.TabIndex = 7;
@@ -404,7 +404,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.panelRogSzczatkwy.Controls.Add(this.radioButton8);
 			this.panelRogSzczatkwy.Controls.Add(this.radioButton7);
-			this.panelRogSzczatkwy.Location = new System.Drawing.Point(8, 72);
+			this.panelRogSzczatkwy.Location = new System.Drawing.Point(8, 96);
 			this.panelRogSzczatkwy.Name = "panelRogSzczatkwy";
 			this.panelRogSzczatkwy.Size = new System.Drawing.Size(648, 36);
 			this.panelRogSzczatkwy.TabIndex = 8;
@@ -414,15 +414,15 @@ namespace Lormebex.Ginekologia
 			this.radioButton7.Checked = true;
 			this.radioButton7.Location = new System.Drawing.Point(8, 4);
 			this.radioButton7.Name = "radioButton7";
-			this.radioButton7.Size = new System.Drawing.Size(166, 24);
+			this.radioButton7.Size = new System.Drawing.Size(187, 24);
 			this.radioButton7.TabIndex = 0;
 			this.radioButton7.Text = "róg szczątkowy widoczny";
 			// 
 			// radioButton8
 			// 
-			this.radioButton8.Location = new System.Drawing.Point(178, 4);
+			this.radioButton8.Location = new System.Drawing.Point(199, 4);
 			this.radioButton8.Name = "radioButton8";
-			this.radioButton8.Size = new System.Drawing.Size(184, 24);
+			this.radioButton8.Size = new System.Drawing.Size(208, 24);
 			this.radioButton8.TabIndex = 1;
 			this.radioButton8.Text = "róg szczątkowy niewidoczny";
 			// 
@@ -431,7 +431,7 @@ namespace Lormebex.Ginekologia
 			this.EchogenPanel.Controls.Add(this.radioButton10);
 			this.EchogenPanel.Controls.Add(this.radioButton9);
 			this.EchogenPanel.Controls.Add(this.label2);
-			this.EchogenPanel.Location = new System.Drawing.Point(8, 232);
+			this.EchogenPanel.Location = new System.Drawing.Point(8, 256);
 			this.EchogenPanel.Name = "EchogenPanel";
 			this.EchogenPanel.Size = new System.Drawing.Size(664, 36);
 			this.EchogenPanel.TabIndex = 2;
@@ -440,31 +440,31 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label2.Location = new System.Drawing.Point(8, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(90, 20);
+			this.label2.Size = new System.Drawing.Size(106, 20);
 			this.label2.TabIndex = 0;
 			this.label2.Text = "Echogeniczność";
 			// 
 			// radioButton9
 			// 
 			this.radioButton9.Checked = true;
-			this.radioButton9.Location = new System.Drawing.Point(102, 4);
+			this.radioButton9.Location = new System.Drawing.Point(118, 4);
 			this.radioButton9.Name = "radioButton9";
-			this.radioButton9.Size = new System.Drawing.Size(88, 24);
+			this.radioButton9.Size = new System.Drawing.Size(96, 24);
 			this.radioButton9.TabIndex = 1;
 			this.radioButton9.Text = "jednorodna";
 			// 
 			// radioButton10
 			// 
-			this.radioButton10.Location = new System.Drawing.Point(194, 4);
+			this.radioButton10.Location = new System.Drawing.Point(218, 4);
 			this.radioButton10.Name = "radioButton10";
-			this.radioButton10.Size = new System.Drawing.Size(106, 24);
+			this.radioButton10.Size = new System.Drawing.Size(117, 24);
 			this.radioButton10.TabIndex = 2;
 			this.radioButton10.Text = "niejednorodna";
 			// 
 			// panelEchoInne
 			// 
 			this.panelEchoInne.Controls.Add(this.checkBox7);
-			this.panelEchoInne.Location = new System.Drawing.Point(8, 272);
+			this.panelEchoInne.Location = new System.Drawing.Point(8, 296);
 			this.panelEchoInne.Name = "panelEchoInne";
 			this.panelEchoInne.Size = new System.Drawing.Size(664, 36);
 			this.panelEchoInne.TabIndex = 3;
@@ -473,7 +473,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox7.Location = new System.Drawing.Point(8, 4);
 			this.checkBox7.Name = "checkBox7";
-			this.checkBox7.Size = new System.Drawing.Size(184, 24);
+			this.checkBox7.Size = new System.Drawing.Size(208, 24);
 			this.checkBox7.TabIndex = 0;
 			this.checkBox7.Text = "gruczolistość śródmaciczna";
 			// 
@@ -482,7 +482,7 @@ namespace Lormebex.Ginekologia
 			this.ObrysTrzonuPanel.Controls.Add(this.radioButton12);
 			this.ObrysTrzonuPanel.Controls.Add(this.radioButton11);
 			this.ObrysTrzonuPanel.Controls.Add(this.label3);
-			this.ObrysTrzonuPanel.Location = new System.Drawing.Point(8, 312);
+			this.ObrysTrzonuPanel.Location = new System.Drawing.Point(8, 336);
 			this.ObrysTrzonuPanel.Name = "ObrysTrzonuPanel";
 			this.ObrysTrzonuPanel.Size = new System.Drawing.Size(664, 36);
 			this.ObrysTrzonuPanel.TabIndex = 4;
@@ -491,32 +491,32 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label3.Location = new System.Drawing.Point(8, 4);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(84, 20);
+			this.label3.Size = new System.Drawing.Size(99, 20);
 			this.label3.TabIndex = 0;
 			this.label3.Text = "Obrysy trzonu";
 			// 
 			// radioButton11
 			// 
 			this.radioButton11.Checked = true;
-			this.radioButton11.Location = new System.Drawing.Point(96, 4);
+			this.radioButton11.Location = new System.Drawing.Point(111, 4);
 			this.radioButton11.Name = "radioButton11";
-			this.radioButton11.Size = new System.Drawing.Size(58, 24);
+			this.radioButton11.Size = new System.Drawing.Size(61, 24);
 			this.radioButton11.TabIndex = 1;
 			this.radioButton11.Text = "równe";
 			// 
 			// radioButton12
 			// 
-			this.radioButton12.Location = new System.Drawing.Point(158, 4);
+			this.radioButton12.Location = new System.Drawing.Point(176, 4);
 			this.radioButton12.Name = "radioButton12";
-			this.radioButton12.Size = new System.Drawing.Size(76, 24);
+			this.radioButton12.Size = new System.Drawing.Size(82, 24);
 			this.radioButton12.TabIndex = 2;
 			this.radioButton12.Text = "nierówne";
 			// 
 			// Adenomioza
 			// 
-			this.Adenomioza.Location = new System.Drawing.Point(8, 352);
+			this.Adenomioza.Location = new System.Drawing.Point(8, 376);
 			this.Adenomioza.Name = "Adenomioza";
-			this.Adenomioza.Size = new System.Drawing.Size(268, 24);
+			this.Adenomioza.Size = new System.Drawing.Size(306, 24);
 			this.Adenomioza.TabIndex = 5;
 			this.Adenomioza.Text = "Obraz miometrium podejrzany o adenomiozę";
 			// 
@@ -525,7 +525,7 @@ namespace Lormebex.Ginekologia
 			this.MiesniakPanel.Controls.Add(this.MiesniakiRadio);
 			this.MiesniakPanel.Controls.Add(this.MiesniakRadio);
 			this.MiesniakPanel.Controls.Add(this.radioButton13);
-			this.MiesniakPanel.Location = new System.Drawing.Point(8, 380);
+			this.MiesniakPanel.Location = new System.Drawing.Point(8, 404);
 			this.MiesniakPanel.Name = "MiesniakPanel";
 			this.MiesniakPanel.Size = new System.Drawing.Size(664, 64);
 			this.MiesniakPanel.TabIndex = 6;
@@ -535,15 +535,15 @@ namespace Lormebex.Ginekologia
 			this.radioButton13.Checked = true;
 			this.radioButton13.Location = new System.Drawing.Point(8, 4);
 			this.radioButton13.Name = "radioButton13";
-			this.radioButton13.Size = new System.Drawing.Size(130, 24);
+			this.radioButton13.Size = new System.Drawing.Size(145, 24);
 			this.radioButton13.TabIndex = 0;
 			this.radioButton13.Text = "nie stwierdza się";
 			// 
 			// MiesniakRadio
 			// 
-			this.MiesniakRadio.Location = new System.Drawing.Point(142, 4);
+			this.MiesniakRadio.Location = new System.Drawing.Point(157, 4);
 			this.MiesniakRadio.Name = "MiesniakRadio";
-			this.MiesniakRadio.Size = new System.Drawing.Size(322, 24);
+			this.MiesniakRadio.Size = new System.Drawing.Size(369, 24);
 			this.MiesniakRadio.TabIndex = 1;
 			this.MiesniakRadio.Text = "Zmiana(y) o zmiennej echostrukturze - mięśniak(i)";
 			// 
@@ -551,14 +551,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.MiesniakiRadio.Location = new System.Drawing.Point(8, 32);
 			this.MiesniakiRadio.Name = "MiesniakiRadio";
-			this.MiesniakiRadio.Size = new System.Drawing.Size(274, 24);
+			this.MiesniakiRadio.Size = new System.Drawing.Size(313, 24);
 			this.MiesniakiRadio.TabIndex = 2;
 			this.MiesniakiRadio.Text = "Macica powiększona przez liczne mięśniaki";
 			// 
 			// MiesniakSelector
 			// 
 			this.MiesniakSelector.AllowAddrRemove = true;
-			this.MiesniakSelector.Location = new System.Drawing.Point(8, 448);
+			this.MiesniakSelector.Location = new System.Drawing.Point(8, 472);
 			this.MiesniakSelector.Name = "MiesniakSelector";
 			this.MiesniakSelector.SelectorText = "Mięśniak";
 			this.MiesniakSelector.Size = new System.Drawing.Size(176, 16);
@@ -567,16 +567,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// Miesniak
 			// 
-			this.Miesniak.Location = new System.Drawing.Point(8, 468);
+			this.Miesniak.Location = new System.Drawing.Point(8, 492);
 			this.Miesniak.Name = "Miesniak";
-			this.Miesniak.Size = new System.Drawing.Size(520, 56);
+			this.Miesniak.Size = new System.Drawing.Size(520, 80);
 			this.Miesniak.TabIndex = 8;
 			// 
 			// Najwiekszy
 			// 
-			this.Najwiekszy.Location = new System.Drawing.Point(8, 528);
+			this.Najwiekszy.Location = new System.Drawing.Point(8, 576);
 			this.Najwiekszy.Name = "Najwiekszy";
-			this.Najwiekszy.Size = new System.Drawing.Size(88, 24);
+			this.Najwiekszy.Size = new System.Drawing.Size(96, 24);
 			this.Najwiekszy.TabIndex = 9;
 			this.Najwiekszy.Text = "największy";
 			// 
@@ -592,7 +592,7 @@ namespace Lormebex.Ginekologia
 			this.NajwiekszyPanel.Controls.Add(this.label4);
 			this.NajwiekszyPanel.Controls.Add(this.Srednica);
 			this.NajwiekszyPanel.Controls.Add(this.radioButton14);
-			this.NajwiekszyPanel.Location = new System.Drawing.Point(8, 556);
+			this.NajwiekszyPanel.Location = new System.Drawing.Point(8, 604);
 			this.NajwiekszyPanel.Name = "NajwiekszyPanel";
 			this.NajwiekszyPanel.Size = new System.Drawing.Size(664, 36);
 			this.NajwiekszyPanel.TabIndex = 10;
@@ -602,14 +602,14 @@ namespace Lormebex.Ginekologia
 			this.radioButton14.Checked = true;
 			this.radioButton14.Location = new System.Drawing.Point(8, 4);
 			this.radioButton14.Name = "radioButton14";
-			this.radioButton14.Size = new System.Drawing.Size(76, 24);
+			this.radioButton14.Size = new System.Drawing.Size(82, 24);
 			this.radioButton14.TabIndex = 0;
 			this.radioButton14.Text = "średnica";
 			// 
 			// Srednica
 			// 
 			this.Srednica.AllowFloat = true;
-			this.Srednica.Location = new System.Drawing.Point(88, 4);
+			this.Srednica.Location = new System.Drawing.Point(94, 4);
 			this.Srednica.Name = "Srednica";
 			this.Srednica.Size = new System.Drawing.Size(40, 20);
 			this.Srednica.TabIndex = 1;
@@ -617,24 +617,24 @@ namespace Lormebex.Ginekologia
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(132, 4);
+			this.label4.Location = new System.Drawing.Point(138, 4);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(18, 20);
+			this.label4.Size = new System.Drawing.Size(22, 20);
 			this.label4.TabIndex = 2;
 			this.label4.Text = "mm";
 			// 
 			// radioButton15
 			// 
-			this.radioButton15.Location = new System.Drawing.Point(154, 4);
+			this.radioButton15.Location = new System.Drawing.Point(164, 4);
 			this.radioButton15.Name = "radioButton15";
-			this.radioButton15.Size = new System.Drawing.Size(70, 24);
+			this.radioButton15.Size = new System.Drawing.Size(75, 24);
 			this.radioButton15.TabIndex = 3;
 			this.radioButton15.Text = "wymiary";
 			// 
 			// WymiaryX
 			// 
 			this.WymiaryX.AllowFloat = true;
-			this.WymiaryX.Location = new System.Drawing.Point(228, 4);
+			this.WymiaryX.Location = new System.Drawing.Point(243, 4);
 			this.WymiaryX.Name = "WymiaryX";
 			this.WymiaryX.Size = new System.Drawing.Size(40, 20);
 			this.WymiaryX.TabIndex = 4;
@@ -642,16 +642,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(272, 4);
+			this.label5.Location = new System.Drawing.Point(287, 4);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(30, 20);
+			this.label5.Size = new System.Drawing.Size(36, 20);
 			this.label5.TabIndex = 5;
 			this.label5.Text = "mm x";
 			// 
 			// WymiaryY
 			// 
 			this.WymiaryY.AllowFloat = true;
-			this.WymiaryY.Location = new System.Drawing.Point(306, 4);
+			this.WymiaryY.Location = new System.Drawing.Point(327, 4);
 			this.WymiaryY.Name = "WymiaryY";
 			this.WymiaryY.Size = new System.Drawing.Size(40, 20);
 			this.WymiaryY.TabIndex = 6;
@@ -659,16 +659,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label6
 			// 
-			this.label6.Location = new System.Drawing.Point(350, 4);
+			this.label6.Location = new System.Drawing.Point(371, 4);
 			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(30, 20);
+			this.label6.Size = new System.Drawing.Size(36, 20);
 			this.label6.TabIndex = 7;
 			this.label6.Text = "mm x";
 			// 
 			// WymiaryZ
 			// 
 			this.WymiaryZ.AllowFloat = true;
-			this.WymiaryZ.Location = new System.Drawing.Point(384, 4);
+			this.WymiaryZ.Location = new System.Drawing.Point(411, 4);
 			this.WymiaryZ.Name = "WymiaryZ";
 			this.WymiaryZ.Size = new System.Drawing.Size(40, 20);
 			this.WymiaryZ.TabIndex = 8;
@@ -676,54 +676,54 @@ namespace Lormebex.Ginekologia
 			// 
 			// label7
 			// 
-			this.label7.Location = new System.Drawing.Point(428, 4);
+			this.label7.Location = new System.Drawing.Point(455, 4);
 			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(18, 20);
+			this.label7.Size = new System.Drawing.Size(22, 20);
 			this.label7.TabIndex = 9;
 			this.label7.Text = "mm";
 			// 
 			// label8
 			// 
-			this.label8.Location = new System.Drawing.Point(8, 596);
+			this.label8.Location = new System.Drawing.Point(8, 644);
 			this.label8.Name = "label8";
-			this.label8.Size = new System.Drawing.Size(72, 20);
+			this.label8.Size = new System.Drawing.Size(85, 20);
 			this.label8.TabIndex = 11;
 			this.label8.Text = "lokalizacja";
 			// 
 			// Lokalizacja
 			// 
-			this.Lokalizacja.Location = new System.Drawing.Point(84, 596);
+			this.Lokalizacja.Location = new System.Drawing.Point(97, 644);
 			this.Lokalizacja.Name = "Lokalizacja";
 			this.Lokalizacja.Size = new System.Drawing.Size(420, 20);
 			this.Lokalizacja.TabIndex = 12;
 			// 
 			// label9
 			// 
-			this.label9.Location = new System.Drawing.Point(8, 620);
+			this.label9.Location = new System.Drawing.Point(8, 668);
 			this.label9.Name = "label9";
-			this.label9.Size = new System.Drawing.Size(30, 20);
+			this.label9.Size = new System.Drawing.Size(36, 20);
 			this.label9.TabIndex = 13;
 			this.label9.Text = "Inne";
 			// 
 			// InneTekst
 			// 
-			this.InneTekst.Location = new System.Drawing.Point(42, 620);
+			this.InneTekst.Location = new System.Drawing.Point(48, 668);
 			this.InneTekst.Name = "InneTekst";
 			this.InneTekst.Size = new System.Drawing.Size(560, 20);
 			this.InneTekst.TabIndex = 14;
 			// 
 			// label10
 			// 
-			this.label10.Location = new System.Drawing.Point(8, 644);
+			this.label10.Location = new System.Drawing.Point(8, 692);
 			this.label10.Name = "label10";
-			this.label10.Size = new System.Drawing.Size(150, 20);
+			this.label10.Size = new System.Drawing.Size(176, 20);
 			this.label10.TabIndex = 15;
 			this.label10.Text = "Wielkość trzonu: długość";
 			// 
 			// Dlugosc
 			// 
 			this.Dlugosc.AllowFloat = true;
-			this.Dlugosc.Location = new System.Drawing.Point(162, 644);
+			this.Dlugosc.Location = new System.Drawing.Point(188, 692);
 			this.Dlugosc.Name = "Dlugosc";
 			this.Dlugosc.Size = new System.Drawing.Size(40, 20);
 			this.Dlugosc.TabIndex = 16;
@@ -731,24 +731,24 @@ namespace Lormebex.Ginekologia
 			// 
 			// label11
 			// 
-			this.label11.Location = new System.Drawing.Point(206, 644);
+			this.label11.Location = new System.Drawing.Point(232, 692);
 			this.label11.Name = "label11";
-			this.label11.Size = new System.Drawing.Size(18, 20);
+			this.label11.Size = new System.Drawing.Size(22, 20);
 			this.label11.TabIndex = 17;
 			this.label11.Text = "mm";
 			// 
 			// label12
 			// 
-			this.label12.Location = new System.Drawing.Point(228, 644);
+			this.label12.Location = new System.Drawing.Point(258, 692);
 			this.label12.Name = "label12";
-			this.label12.Size = new System.Drawing.Size(18, 20);
+			this.label12.Size = new System.Drawing.Size(22, 20);
 			this.label12.TabIndex = 18;
 			this.label12.Text = "ap";
 			// 
 			// Ap
 			// 
 			this.Ap.AllowFloat = true;
-			this.Ap.Location = new System.Drawing.Point(250, 644);
+			this.Ap.Location = new System.Drawing.Point(284, 692);
 			this.Ap.Name = "Ap";
 			this.Ap.Size = new System.Drawing.Size(40, 20);
 			this.Ap.TabIndex = 19;
@@ -756,24 +756,24 @@ namespace Lormebex.Ginekologia
 			// 
 			// label13
 			// 
-			this.label13.Location = new System.Drawing.Point(294, 644);
+			this.label13.Location = new System.Drawing.Point(328, 692);
 			this.label13.Name = "label13";
-			this.label13.Size = new System.Drawing.Size(18, 20);
+			this.label13.Size = new System.Drawing.Size(22, 20);
 			this.label13.TabIndex = 20;
 			this.label13.Text = "mm";
 			// 
 			// label14
 			// 
-			this.label14.Location = new System.Drawing.Point(316, 644);
+			this.label14.Location = new System.Drawing.Point(354, 692);
 			this.label14.Name = "label14";
-			this.label14.Size = new System.Drawing.Size(60, 20);
+			this.label14.Size = new System.Drawing.Size(71, 20);
 			this.label14.TabIndex = 21;
 			this.label14.Text = "szerokość";
 			// 
 			// Szerokosc
 			// 
 			this.Szerokosc.AllowFloat = true;
-			this.Szerokosc.Location = new System.Drawing.Point(380, 644);
+			this.Szerokosc.Location = new System.Drawing.Point(429, 692);
 			this.Szerokosc.Name = "Szerokosc";
 			this.Szerokosc.Size = new System.Drawing.Size(40, 20);
 			this.Szerokosc.TabIndex = 22;
@@ -781,32 +781,32 @@ namespace Lormebex.Ginekologia
 			// 
 			// label15
 			// 
-			this.label15.Location = new System.Drawing.Point(424, 644);
+			this.label15.Location = new System.Drawing.Point(473, 692);
 			this.label15.Name = "label15";
-			this.label15.Size = new System.Drawing.Size(18, 20);
+			this.label15.Size = new System.Drawing.Size(22, 20);
 			this.label15.TabIndex = 23;
 			this.label15.Text = "mm";
 			// 
 			// label16
 			// 
-			this.label16.Location = new System.Drawing.Point(446, 644);
+			this.label16.Location = new System.Drawing.Point(499, 692);
 			this.label16.Name = "label16";
-			this.label16.Size = new System.Drawing.Size(54, 20);
+			this.label16.Size = new System.Drawing.Size(64, 20);
 			this.label16.TabIndex = 24;
 			this.label16.Text = "objętość";
 			// 
 			// Objetosc
 			// 
-			this.Objetosc.Location = new System.Drawing.Point(504, 644);
+			this.Objetosc.Location = new System.Drawing.Point(567, 692);
 			this.Objetosc.Name = "Objetosc";
 			this.Objetosc.Size = new System.Drawing.Size(48, 20);
 			this.Objetosc.TabIndex = 25;
 			// 
 			// label17
 			// 
-			this.label17.Location = new System.Drawing.Point(556, 644);
+			this.label17.Location = new System.Drawing.Point(619, 692);
 			this.label17.Name = "label17";
-			this.label17.Size = new System.Drawing.Size(24, 20);
+			this.label17.Size = new System.Drawing.Size(29, 20);
 			this.label17.TabIndex = 26;
 			this.label17.Text = "cm³";
 			// 
@@ -815,7 +815,7 @@ namespace Lormebex.Ginekologia
 			this.WielkoscTrzonuGroup.Controls.Add(this.radioButton18);
 			this.WielkoscTrzonuGroup.Controls.Add(this.radioButton17);
 			this.WielkoscTrzonuGroup.Controls.Add(this.radioButton16);
-			this.WielkoscTrzonuGroup.Location = new System.Drawing.Point(8, 668);
+			this.WielkoscTrzonuGroup.Location = new System.Drawing.Point(8, 716);
 			this.WielkoscTrzonuGroup.Name = "WielkoscTrzonuGroup";
 			this.WielkoscTrzonuGroup.Size = new System.Drawing.Size(664, 48);
 			this.WielkoscTrzonuGroup.TabIndex = 27;
@@ -825,23 +825,23 @@ namespace Lormebex.Ginekologia
 			this.radioButton16.Checked = true;
 			this.radioButton16.Location = new System.Drawing.Point(8, 16);
 			this.radioButton16.Name = "radioButton16";
-			this.radioButton16.Size = new System.Drawing.Size(88, 24);
+			this.radioButton16.Size = new System.Drawing.Size(96, 24);
 			this.radioButton16.TabIndex = 0;
 			this.radioButton16.Text = "prawidłowa";
 			// 
 			// radioButton17
 			// 
-			this.radioButton17.Location = new System.Drawing.Point(100, 16);
+			this.radioButton17.Location = new System.Drawing.Point(108, 16);
 			this.radioButton17.Name = "radioButton17";
-			this.radioButton17.Size = new System.Drawing.Size(94, 24);
+			this.radioButton17.Size = new System.Drawing.Size(103, 24);
 			this.radioButton17.TabIndex = 1;
 			this.radioButton17.Text = "powiększona";
 			// 
 			// radioButton18
 			// 
-			this.radioButton18.Location = new System.Drawing.Point(198, 16);
+			this.radioButton18.Location = new System.Drawing.Point(215, 16);
 			this.radioButton18.Name = "radioButton18";
-			this.radioButton18.Size = new System.Drawing.Size(94, 24);
+			this.radioButton18.Size = new System.Drawing.Size(103, 24);
 			this.radioButton18.TabIndex = 2;
 			this.radioButton18.Text = "zmniejszona";
 			// 
@@ -860,7 +860,7 @@ namespace Lormebex.Ginekologia
 			this.panel1.Controls.Add(this.label19);
 			this.panel1.Controls.Add(this.dlugosc2);
 			this.panel1.Controls.Add(this.label18);
-			this.panel1.Location = new System.Drawing.Point(8, 720);
+			this.panel1.Location = new System.Drawing.Point(8, 768);
 			this.panel1.Name = "panel1";
 			this.panel1.Size = new System.Drawing.Size(664, 76);
 			this.panel1.TabIndex = 28;
@@ -870,14 +870,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label18.Location = new System.Drawing.Point(8, 4);
 			this.label18.Name = "label18";
-			this.label18.Size = new System.Drawing.Size(126, 20);
+			this.label18.Size = new System.Drawing.Size(148, 20);
 			this.label18.TabIndex = 0;
 			this.label18.Text = "Drugi trzon: długość";
 			// 
 			// dlugosc2
 			// 
 			this.dlugosc2.AllowFloat = true;
-			this.dlugosc2.Location = new System.Drawing.Point(138, 4);
+			this.dlugosc2.Location = new System.Drawing.Point(160, 4);
 			this.dlugosc2.Name = "dlugosc2";
 			this.dlugosc2.Size = new System.Drawing.Size(40, 20);
 			this.dlugosc2.TabIndex = 1;
@@ -885,24 +885,24 @@ namespace Lormebex.Ginekologia
 			// 
 			// label19
 			// 
-			this.label19.Location = new System.Drawing.Point(182, 4);
+			this.label19.Location = new System.Drawing.Point(204, 4);
 			this.label19.Name = "label19";
-			this.label19.Size = new System.Drawing.Size(18, 20);
+			this.label19.Size = new System.Drawing.Size(22, 20);
 			this.label19.TabIndex = 2;
 			this.label19.Text = "mm";
 			// 
 			// label20
 			// 
-			this.label20.Location = new System.Drawing.Point(204, 4);
+			this.label20.Location = new System.Drawing.Point(230, 4);
 			this.label20.Name = "label20";
-			this.label20.Size = new System.Drawing.Size(18, 20);
+			this.label20.Size = new System.Drawing.Size(22, 20);
 			this.label20.TabIndex = 3;
 			this.label20.Text = "ap";
 			// 
 			// ap2
 			// 
 			this.ap2.AllowFloat = true;
-			this.ap2.Location = new System.Drawing.Point(226, 4);
+			this.ap2.Location = new System.Drawing.Point(256, 4);
 			this.ap2.Name = "ap2";
 			this.ap2.Size = new System.Drawing.Size(40, 20);
 			this.ap2.TabIndex = 4;
@@ -910,24 +910,24 @@ namespace Lormebex.Ginekologia
 			// 
 			// label21
 			// 
-			this.label21.Location = new System.Drawing.Point(270, 4);
+			this.label21.Location = new System.Drawing.Point(300, 4);
 			this.label21.Name = "label21";
-			this.label21.Size = new System.Drawing.Size(18, 20);
+			this.label21.Size = new System.Drawing.Size(22, 20);
 			this.label21.TabIndex = 5;
 			this.label21.Text = "mm";
 			// 
 			// label22
 			// 
-			this.label22.Location = new System.Drawing.Point(292, 4);
+			this.label22.Location = new System.Drawing.Point(326, 4);
 			this.label22.Name = "label22";
-			this.label22.Size = new System.Drawing.Size(60, 20);
+			this.label22.Size = new System.Drawing.Size(71, 20);
 			this.label22.TabIndex = 6;
 			this.label22.Text = "szerokość";
 			// 
 			// szerokosc2
 			// 
 			this.szerokosc2.AllowFloat = true;
-			this.szerokosc2.Location = new System.Drawing.Point(356, 4);
+			this.szerokosc2.Location = new System.Drawing.Point(401, 4);
 			this.szerokosc2.Name = "szerokosc2";
 			this.szerokosc2.Size = new System.Drawing.Size(40, 20);
 			this.szerokosc2.TabIndex = 7;
@@ -935,32 +935,32 @@ namespace Lormebex.Ginekologia
 			// 
 			// label23
 			// 
-			this.label23.Location = new System.Drawing.Point(400, 4);
+			this.label23.Location = new System.Drawing.Point(445, 4);
 			this.label23.Name = "label23";
-			this.label23.Size = new System.Drawing.Size(18, 20);
+			this.label23.Size = new System.Drawing.Size(22, 20);
 			this.label23.TabIndex = 8;
 			this.label23.Text = "mm";
 			// 
 			// label24
 			// 
-			this.label24.Location = new System.Drawing.Point(422, 4);
+			this.label24.Location = new System.Drawing.Point(471, 4);
 			this.label24.Name = "label24";
-			this.label24.Size = new System.Drawing.Size(54, 20);
+			this.label24.Size = new System.Drawing.Size(64, 20);
 			this.label24.TabIndex = 9;
 			this.label24.Text = "objętość";
 			// 
 			// objetosc2
 			// 
-			this.objetosc2.Location = new System.Drawing.Point(480, 4);
+			this.objetosc2.Location = new System.Drawing.Point(539, 4);
 			this.objetosc2.Name = "objetosc2";
 			this.objetosc2.Size = new System.Drawing.Size(48, 20);
 			this.objetosc2.TabIndex = 10;
 			// 
 			// label25
 			// 
-			this.label25.Location = new System.Drawing.Point(532, 4);
+			this.label25.Location = new System.Drawing.Point(591, 4);
 			this.label25.Name = "label25";
-			this.label25.Size = new System.Drawing.Size(24, 20);
+			this.label25.Size = new System.Drawing.Size(29, 20);
 			this.label25.TabIndex = 11;
 			this.label25.Text = "cm³";
 			// 
@@ -979,31 +979,31 @@ namespace Lormebex.Ginekologia
 			this.radioButton19.Checked = true;
 			this.radioButton19.Location = new System.Drawing.Point(8, 4);
 			this.radioButton19.Name = "radioButton19";
-			this.radioButton19.Size = new System.Drawing.Size(88, 24);
+			this.radioButton19.Size = new System.Drawing.Size(96, 24);
 			this.radioButton19.TabIndex = 0;
 			this.radioButton19.Text = "prawidłowa";
 			// 
 			// radioButton20
 			// 
-			this.radioButton20.Location = new System.Drawing.Point(100, 4);
+			this.radioButton20.Location = new System.Drawing.Point(108, 4);
 			this.radioButton20.Name = "radioButton20";
-			this.radioButton20.Size = new System.Drawing.Size(94, 24);
+			this.radioButton20.Size = new System.Drawing.Size(103, 24);
 			this.radioButton20.TabIndex = 1;
 			this.radioButton20.Text = "powiększona";
 			// 
 			// radioButton21
 			// 
-			this.radioButton21.Location = new System.Drawing.Point(198, 4);
+			this.radioButton21.Location = new System.Drawing.Point(215, 4);
 			this.radioButton21.Name = "radioButton21";
-			this.radioButton21.Size = new System.Drawing.Size(94, 24);
+			this.radioButton21.Size = new System.Drawing.Size(103, 24);
 			this.radioButton21.TabIndex = 2;
 			this.radioButton21.Text = "zmniejszona";
 			// 
 			// StanPoUsunieciuMacicyCheckBox
 			// 
-			this.StanPoUsunieciuMacicyCheckBox.Location = new System.Drawing.Point(8, 800);
+			this.StanPoUsunieciuMacicyCheckBox.Location = new System.Drawing.Point(8, 848);
 			this.StanPoUsunieciuMacicyCheckBox.Name = "StanPoUsunieciuMacicyCheckBox";
-			this.StanPoUsunieciuMacicyCheckBox.Size = new System.Drawing.Size(172, 24);
+			this.StanPoUsunieciuMacicyCheckBox.Size = new System.Drawing.Size(194, 24);
 			this.StanPoUsunieciuMacicyCheckBox.TabIndex = 29;
 			this.StanPoUsunieciuMacicyCheckBox.Text = "Stan po usunięciu macicy";
 			// 
@@ -1011,9 +1011,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.UsuniecieGroup.Controls.Add(this.radioButton23);
 			this.UsuniecieGroup.Controls.Add(this.radioButton22);
-			this.UsuniecieGroup.Location = new System.Drawing.Point(8, 828);
+			this.UsuniecieGroup.Location = new System.Drawing.Point(8, 876);
 			this.UsuniecieGroup.Name = "UsuniecieGroup";
-			this.UsuniecieGroup.Size = new System.Drawing.Size(200, 36);
+			this.UsuniecieGroup.Size = new System.Drawing.Size(200, 64);
 			this.UsuniecieGroup.TabIndex = 30;
 			// 
 			// radioButton22
@@ -1021,36 +1021,36 @@ namespace Lormebex.Ginekologia
 			this.radioButton22.Checked = true;
 			this.radioButton22.Location = new System.Drawing.Point(8, 4);
 			this.radioButton22.Name = "radioButton22";
-			this.radioButton22.Size = new System.Drawing.Size(76, 24);
+			this.radioButton22.Size = new System.Drawing.Size(82, 24);
 			this.radioButton22.TabIndex = 0;
 			this.radioButton22.Text = "totalnym";
 			// 
 			// radioButton23
 			// 
-			this.radioButton23.Location = new System.Drawing.Point(88, 4);
+			this.radioButton23.Location = new System.Drawing.Point(8, 32);
 			this.radioButton23.Name = "radioButton23";
-			this.radioButton23.Size = new System.Drawing.Size(94, 24);
+			this.radioButton23.Size = new System.Drawing.Size(103, 24);
 			this.radioButton23.TabIndex = 1;
 			this.radioButton23.Text = "subtotalnym";
 			// 
 			// StanPoUsunieciu
 			// 
-			this.StanPoUsunieciu.Location = new System.Drawing.Point(8, 868);
+			this.StanPoUsunieciu.Location = new System.Drawing.Point(8, 944);
 			this.StanPoUsunieciu.Name = "StanPoUsunieciu";
 			this.StanPoUsunieciu.Size = new System.Drawing.Size(560, 20);
 			this.StanPoUsunieciu.TabIndex = 31;
 			// 
 			// checkBoxWrodzonyBrakMacicy
 			// 
-			this.checkBoxWrodzonyBrakMacicy.Location = new System.Drawing.Point(8, 892);
+			this.checkBoxWrodzonyBrakMacicy.Location = new System.Drawing.Point(8, 968);
 			this.checkBoxWrodzonyBrakMacicy.Name = "checkBoxWrodzonyBrakMacicy";
-			this.checkBoxWrodzonyBrakMacicy.Size = new System.Drawing.Size(148, 24);
+			this.checkBoxWrodzonyBrakMacicy.Size = new System.Drawing.Size(166, 24);
 			this.checkBoxWrodzonyBrakMacicy.TabIndex = 32;
 			this.checkBoxWrodzonyBrakMacicy.Text = "Wrodzony brak macicy";
 			// 
 			// WrodzonyBrakMacicy
 			// 
-			this.WrodzonyBrakMacicy.Location = new System.Drawing.Point(8, 920);
+			this.WrodzonyBrakMacicy.Location = new System.Drawing.Point(8, 996);
 			this.WrodzonyBrakMacicy.Name = "WrodzonyBrakMacicy";
 			this.WrodzonyBrakMacicy.Size = new System.Drawing.Size(560, 20);
 			this.WrodzonyBrakMacicy.TabIndex = 33;
@@ -1092,7 +1092,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.BudowaGroup);
 			this.Controls.Add(this.KsztaltGroup);
 			this.Name = "Page2";
-			this.Size = new System.Drawing.Size(680, 948);
+			this.Size = new System.Drawing.Size(680, 1024);
 			this.KsztaltGroup.ResumeLayout(false);
 			this.BudowaGroup.ResumeLayout(false);
 			this.panelRogSzczatkwy.ResumeLayout(false);

@@ -48,7 +48,7 @@ namespace Lormebex.Ginekologia
 			this.checkBoxWidacPR.Checked = true;
 			this.checkBoxWidacPR.Location = new System.Drawing.Point(8, 4);
 			this.checkBoxWidacPR.Name = "checkBoxWidacPR";
-			this.checkBoxWidacPR.Size = new System.Drawing.Size(178, 24);
+			this.checkBoxWidacPR.Size = new System.Drawing.Size(201, 24);
 			this.checkBoxWidacPR.TabIndex = 0;
 			this.checkBoxWidacPR.Text = "Jajnik prawy uwidoczniony";
 			// 

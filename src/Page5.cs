@@ -48,7 +48,7 @@ namespace Lormebex.Ginekologia
 			this.checkBoxLWUW.Checked = true;
 			this.checkBoxLWUW.Location = new System.Drawing.Point(8, 4);
 			this.checkBoxLWUW.Name = "checkBoxLWUW";
-			this.checkBoxLWUW.Size = new System.Drawing.Size(172, 24);
+			this.checkBoxLWUW.Size = new System.Drawing.Size(194, 24);
 			this.checkBoxLWUW.TabIndex = 0;
 			this.checkBoxLWUW.Text = "Jajnik lewy uwidoczniony";
 			// 

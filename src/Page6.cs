@@ -117,7 +117,7 @@ namespace Lormebex.Ginekologia
 			this.radioButton1.Checked = true;
 			this.radioButton1.Location = new System.Drawing.Point(8, 16);
 			this.radioButton1.Name = "radioButton1";
-			this.radioButton1.Size = new System.Drawing.Size(58, 24);
+			this.radioButton1.Size = new System.Drawing.Size(61, 24);
 			this.radioButton1.TabIndex = 0;
 			this.radioButton1.Text = "wolna";
 			// 
@@ -125,14 +125,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton2.Location = new System.Drawing.Point(8, 44);
 			this.radioButton2.Name = "radioButton2";
-			this.radioButton2.Size = new System.Drawing.Size(124, 24);
+			this.radioButton2.Size = new System.Drawing.Size(138, 24);
 			this.radioButton2.TabIndex = 1;
 			this.radioButton2.Text = "płyn - szerokość";
 			// 
 			// Szerokosc
 			// 
 			this.Szerokosc.AllowFloat = true;
-			this.Szerokosc.Location = new System.Drawing.Point(136, 44);
+			this.Szerokosc.Location = new System.Drawing.Point(150, 44);
 			this.Szerokosc.Name = "Szerokosc";
 			this.Szerokosc.Size = new System.Drawing.Size(40, 20);
 			this.Szerokosc.TabIndex = 2;
@@ -140,9 +140,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label1
 			// 
-			this.label1.Location = new System.Drawing.Point(180, 44);
+			this.label1.Location = new System.Drawing.Point(194, 44);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(18, 20);
+			this.label1.Size = new System.Drawing.Size(22, 20);
 			this.label1.TabIndex = 3;
 			this.label1.Text = "mm";
 			// 
@@ -150,7 +150,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton3.Location = new System.Drawing.Point(8, 72);
 			this.radioButton3.Name = "radioButton3";
-			this.radioButton3.Size = new System.Drawing.Size(124, 24);
+			this.radioButton3.Size = new System.Drawing.Size(138, 24);
 			this.radioButton3.TabIndex = 4;
 			this.radioButton3.Text = "wypełniona przez";
 			// 
@@ -169,23 +169,23 @@ namespace Lormebex.Ginekologia
 			this.radioButton4.Checked = true;
 			this.radioButton4.Location = new System.Drawing.Point(8, 4);
 			this.radioButton4.Name = "radioButton4";
-			this.radioButton4.Size = new System.Drawing.Size(100, 24);
+			this.radioButton4.Size = new System.Drawing.Size(110, 24);
 			this.radioButton4.TabIndex = 0;
 			this.radioButton4.Text = "jajnik prawy";
 			// 
 			// radioButton5
 			// 
-			this.radioButton5.Location = new System.Drawing.Point(112, 4);
+			this.radioButton5.Location = new System.Drawing.Point(122, 4);
 			this.radioButton5.Name = "radioButton5";
-			this.radioButton5.Size = new System.Drawing.Size(94, 24);
+			this.radioButton5.Size = new System.Drawing.Size(103, 24);
 			this.radioButton5.TabIndex = 1;
 			this.radioButton5.Text = "jajnik lewy";
 			// 
 			// radioButton6
 			// 
-			this.radioButton6.Location = new System.Drawing.Point(210, 4);
+			this.radioButton6.Location = new System.Drawing.Point(229, 4);
 			this.radioButton6.Name = "radioButton6";
-			this.radioButton6.Size = new System.Drawing.Size(94, 24);
+			this.radioButton6.Size = new System.Drawing.Size(103, 24);
 			this.radioButton6.TabIndex = 2;
 			this.radioButton6.Text = "oba jajniki";
 			// 
@@ -193,13 +193,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton7.Location = new System.Drawing.Point(8, 140);
 			this.radioButton7.Name = "radioButton7";
-			this.radioButton7.Size = new System.Drawing.Size(52, 24);
+			this.radioButton7.Size = new System.Drawing.Size(54, 24);
 			this.radioButton7.TabIndex = 6;
 			this.radioButton7.Text = "inne";
 			// 
 			// Inne
 			// 
-			this.Inne.Location = new System.Drawing.Point(64, 140);
+			this.Inne.Location = new System.Drawing.Point(66, 140);
 			this.Inne.Name = "Inne";
 			this.Inne.Size = new System.Drawing.Size(480, 20);
 			this.Inne.TabIndex = 7;
@@ -208,13 +208,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.GuzCheck.Location = new System.Drawing.Point(8, 180);
 			this.GuzCheck.Name = "GuzCheck";
-			this.GuzCheck.Size = new System.Drawing.Size(172, 24);
+			this.GuzCheck.Size = new System.Drawing.Size(194, 24);
 			this.GuzCheck.TabIndex = 1;
 			this.GuzCheck.Text = "Guz w miednicy mniejszej";
 			// 
 			// Guz
 			// 
-			this.Guz.Location = new System.Drawing.Point(184, 180);
+			this.Guz.Location = new System.Drawing.Point(206, 180);
 			this.Guz.Name = "Guz";
 			this.Guz.Size = new System.Drawing.Size(440, 20);
 			this.Guz.TabIndex = 2;
@@ -223,7 +223,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PecherzCheck.Location = new System.Drawing.Point(8, 208);
 			this.PecherzCheck.Name = "PecherzCheck";
-			this.PecherzCheck.Size = new System.Drawing.Size(118, 24);
+			this.PecherzCheck.Size = new System.Drawing.Size(131, 24);
 			this.PecherzCheck.TabIndex = 3;
 			this.PecherzCheck.Text = "Pęcherz moczowy";
 			// 
@@ -234,7 +234,7 @@ namespace Lormebex.Ginekologia
 			this.PecherzGroup.Controls.Add(this.radioButton8);
 			this.PecherzGroup.Location = new System.Drawing.Point(8, 236);
 			this.PecherzGroup.Name = "PecherzGroup";
-			this.PecherzGroup.Size = new System.Drawing.Size(664, 48);
+			this.PecherzGroup.Size = new System.Drawing.Size(664, 72);
 			this.PecherzGroup.TabIndex = 4;
 			// 
 			// radioButton8
@@ -242,81 +242,81 @@ namespace Lormebex.Ginekologia
 			this.radioButton8.Checked = true;
 			this.radioButton8.Location = new System.Drawing.Point(8, 16);
 			this.radioButton8.Name = "radioButton8";
-			this.radioButton8.Size = new System.Drawing.Size(130, 24);
+			this.radioButton8.Size = new System.Drawing.Size(145, 24);
 			this.radioButton8.TabIndex = 0;
 			this.radioButton8.Text = "ściana prawidłowa";
 			// 
 			// radioButton9
 			// 
-			this.radioButton9.Location = new System.Drawing.Point(142, 16);
+			this.radioButton9.Location = new System.Drawing.Point(157, 16);
 			this.radioButton9.Name = "radioButton9";
-			this.radioButton9.Size = new System.Drawing.Size(148, 24);
+			this.radioButton9.Size = new System.Drawing.Size(166, 24);
 			this.radioButton9.TabIndex = 1;
 			this.radioButton9.Text = "ściana nieprawidłowa";
 			// 
 			// NieprawidlowaSciana
 			// 
-			this.NieprawidlowaSciana.Location = new System.Drawing.Point(294, 16);
+			this.NieprawidlowaSciana.Location = new System.Drawing.Point(8, 44);
 			this.NieprawidlowaSciana.Name = "NieprawidlowaSciana";
 			this.NieprawidlowaSciana.Size = new System.Drawing.Size(360, 20);
 			this.NieprawidlowaSciana.TabIndex = 2;
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(8, 288);
+			this.label2.Location = new System.Drawing.Point(8, 312);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(60, 20);
+			this.label2.Size = new System.Drawing.Size(71, 20);
 			this.label2.TabIndex = 5;
 			this.label2.Text = "komentarz";
 			// 
 			// PecherzKoment
 			// 
-			this.PecherzKoment.Location = new System.Drawing.Point(72, 288);
+			this.PecherzKoment.Location = new System.Drawing.Point(83, 312);
 			this.PecherzKoment.Name = "PecherzKoment";
 			this.PecherzKoment.Size = new System.Drawing.Size(560, 20);
 			this.PecherzKoment.TabIndex = 6;
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(8, 312);
+			this.label3.Location = new System.Drawing.Point(8, 336);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(138, 20);
+			this.label3.Size = new System.Drawing.Size(162, 20);
 			this.label3.TabIndex = 7;
 			this.label3.Text = "Kąt cewkowo-pęcherzowy";
 			// 
 			// Kat
 			// 
-			this.Kat.Location = new System.Drawing.Point(150, 312);
+			this.Kat.Location = new System.Drawing.Point(174, 336);
 			this.Kat.Name = "Kat";
 			this.Kat.Size = new System.Drawing.Size(480, 20);
 			this.Kat.TabIndex = 8;
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(8, 336);
+			this.label4.Location = new System.Drawing.Point(8, 360);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(420, 20);
+			this.label4.Size = new System.Drawing.Size(491, 20);
 			this.label4.TabIndex = 9;
 			this.label4.Text = "Inne zmiany podejrzane w zakresie jamy brzusznej i miednicy mniejszej";
 			// 
 			// InneZmiany
 			// 
-			this.InneZmiany.Location = new System.Drawing.Point(8, 360);
+			this.InneZmiany.Location = new System.Drawing.Point(8, 384);
 			this.InneZmiany.Name = "InneZmiany";
 			this.InneZmiany.Size = new System.Drawing.Size(660, 20);
 			this.InneZmiany.TabIndex = 10;
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(8, 384);
+			this.label5.Location = new System.Drawing.Point(8, 408);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(60, 20);
+			this.label5.Size = new System.Drawing.Size(71, 20);
 			this.label5.TabIndex = 11;
 			this.label5.Text = "Komentarz";
 			// 
 			// Komentarz
 			// 
-			this.Komentarz.Location = new System.Drawing.Point(8, 408);
+			this.Komentarz.Location = new System.Drawing.Point(8, 432);
 			this.Komentarz.Name = "Komentarz";
 			this.Komentarz.Size = new System.Drawing.Size(660, 20);
 			this.Komentarz.TabIndex = 12;
@@ -337,7 +337,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.GuzCheck);
 			this.Controls.Add(this.ZatokaDouglasa);
 			this.Name = "Page6";
-			this.Size = new System.Drawing.Size(680, 436);
+			this.Size = new System.Drawing.Size(680, 460);
 			this.ZatokaDouglasa.ResumeLayout(false);
 			this.WypelnionyPanel.ResumeLayout(false);
 			this.PecherzGroup.ResumeLayout(false);

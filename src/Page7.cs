@@ -49,7 +49,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.JajniPrawyCheck.Location = new System.Drawing.Point(8, 4);
 			this.JajniPrawyCheck.Name = "JajniPrawyCheck";
-			this.JajniPrawyCheck.Size = new System.Drawing.Size(148, 24);
+			this.JajniPrawyCheck.Size = new System.Drawing.Size(166, 24);
 			this.JajniPrawyCheck.TabIndex = 0;
 			this.JajniPrawyCheck.Text = "Przepływy naczyniowe";
 			// 
@@ -57,14 +57,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.JajnikPrawyPrzeplywy.Location = new System.Drawing.Point(8, 32);
 			this.JajnikPrawyPrzeplywy.Name = "JajnikPrawyPrzeplywy";
-			this.JajnikPrawyPrzeplywy.Size = new System.Drawing.Size(680, 168);
+			this.JajnikPrawyPrzeplywy.Size = new System.Drawing.Size(680, 172);
 			this.JajnikPrawyPrzeplywy.TabIndex = 1;
 			// 
 			// JajnikPrawyInne
 			// 
-			this.JajnikPrawyInne.Location = new System.Drawing.Point(8, 204);
+			this.JajnikPrawyInne.Location = new System.Drawing.Point(8, 208);
 			this.JajnikPrawyInne.Name = "JajnikPrawyInne";
-			this.JajnikPrawyInne.Size = new System.Drawing.Size(680, 372);
+			this.JajnikPrawyInne.Size = new System.Drawing.Size(680, 396);
 			this.JajnikPrawyInne.TabIndex = 2;
 			// 
 			// Page7
@@ -73,7 +73,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.JajnikPrawyPrzeplywy);
 			this.Controls.Add(this.JajniPrawyCheck);
 			this.Name = "Page7";
-			this.Size = new System.Drawing.Size(700, 584);
+			this.Size = new System.Drawing.Size(700, 612);
 			this.ResumeLayout(false);
 		}
 		#endregion

@@ -49,7 +49,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.JajniLewyCheck.Location = new System.Drawing.Point(8, 4);
 			this.JajniLewyCheck.Name = "JajniLewyCheck";
-			this.JajniLewyCheck.Size = new System.Drawing.Size(148, 24);
+			this.JajniLewyCheck.Size = new System.Drawing.Size(166, 24);
 			this.JajniLewyCheck.TabIndex = 0;
 			this.JajniLewyCheck.Text = "Przepływy naczyniowe";
 			// 
@@ -57,14 +57,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.JajnikLewyPrzeplywy.Location = new System.Drawing.Point(8, 32);
 			this.JajnikLewyPrzeplywy.Name = "JajnikLewyPrzeplywy";
-			this.JajnikLewyPrzeplywy.Size = new System.Drawing.Size(680, 168);
+			this.JajnikLewyPrzeplywy.Size = new System.Drawing.Size(680, 172);
 			this.JajnikLewyPrzeplywy.TabIndex = 1;
 			// 
 			// JajnikLewyInne
 			// 
-			this.JajnikLewyInne.Location = new System.Drawing.Point(8, 204);
+			this.JajnikLewyInne.Location = new System.Drawing.Point(8, 208);
 			this.JajnikLewyInne.Name = "JajnikLewyInne";
-			this.JajnikLewyInne.Size = new System.Drawing.Size(680, 372);
+			this.JajnikLewyInne.Size = new System.Drawing.Size(680, 396);
 			this.JajnikLewyInne.TabIndex = 2;
 			// 
 			// Page8
@@ -73,7 +73,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.JajnikLewyPrzeplywy);
 			this.Controls.Add(this.JajniLewyCheck);
 			this.Name = "Page8";
-			this.Size = new System.Drawing.Size(700, 584);
+			this.Size = new System.Drawing.Size(700, 612);
 			this.ResumeLayout(false);
 		}
 		#endregion

@@ -49,14 +49,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(54, 20);
+			this.label1.Size = new System.Drawing.Size(64, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "średnica";
 			// 
 			// Srednica
 			// 
 			this.Srednica.AllowFloat = true;
-			this.Srednica.Location = new System.Drawing.Point(66, 4);
+			this.Srednica.Location = new System.Drawing.Point(76, 4);
 			this.Srednica.Name = "Srednica";
 			this.Srednica.Size = new System.Drawing.Size(40, 20);
 			this.Srednica.TabIndex = 1;
@@ -64,9 +64,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(110, 4);
+			this.label2.Location = new System.Drawing.Point(120, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(18, 20);
+			this.label2.Size = new System.Drawing.Size(22, 20);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "mm";
 			// 

@@ -82,14 +82,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.WymiaryCheck.Location = new System.Drawing.Point(8, 4);
 			this.WymiaryCheck.Name = "WymiaryCheck";
-			this.WymiaryCheck.Size = new System.Drawing.Size(70, 24);
+			this.WymiaryCheck.Size = new System.Drawing.Size(75, 24);
 			this.WymiaryCheck.TabIndex = 0;
 			this.WymiaryCheck.Text = "Wymiary";
 			// 
 			// WymX
 			// 
 			this.WymX.AllowFloat = true;
-			this.WymX.Location = new System.Drawing.Point(82, 4);
+			this.WymX.Location = new System.Drawing.Point(87, 4);
 			this.WymX.Name = "WymX";
 			this.WymX.Size = new System.Drawing.Size(40, 20);
 			this.WymX.TabIndex = 1;
@@ -97,16 +97,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label1
 			// 
-			this.label1.Location = new System.Drawing.Point(126, 4);
+			this.label1.Location = new System.Drawing.Point(131, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(30, 20);
+			this.label1.Size = new System.Drawing.Size(36, 20);
 			this.label1.TabIndex = 2;
 			this.label1.Text = "mm x";
 			// 
 			// WymY
 			// 
 			this.WymY.AllowFloat = true;
-			this.WymY.Location = new System.Drawing.Point(160, 4);
+			this.WymY.Location = new System.Drawing.Point(171, 4);
 			this.WymY.Name = "WymY";
 			this.WymY.Size = new System.Drawing.Size(40, 20);
 			this.WymY.TabIndex = 3;
@@ -114,16 +114,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(204, 4);
+			this.label2.Location = new System.Drawing.Point(215, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(30, 20);
+			this.label2.Size = new System.Drawing.Size(36, 20);
 			this.label2.TabIndex = 4;
 			this.label2.Text = "mm x";
 			// 
 			// WymZ
 			// 
 			this.WymZ.AllowFloat = true;
-			this.WymZ.Location = new System.Drawing.Point(238, 4);
+			this.WymZ.Location = new System.Drawing.Point(255, 4);
 			this.WymZ.Name = "WymZ";
 			this.WymZ.Size = new System.Drawing.Size(40, 20);
 			this.WymZ.TabIndex = 5;
@@ -131,32 +131,32 @@ namespace Lormebex.Ginekologia
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(282, 4);
+			this.label3.Location = new System.Drawing.Point(299, 4);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(18, 20);
+			this.label3.Size = new System.Drawing.Size(22, 20);
 			this.label3.TabIndex = 6;
 			this.label3.Text = "mm";
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(304, 4);
+			this.label4.Location = new System.Drawing.Point(325, 4);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(54, 20);
+			this.label4.Size = new System.Drawing.Size(64, 20);
 			this.label4.TabIndex = 7;
 			this.label4.Text = "objętość";
 			// 
 			// Objetosc
 			// 
-			this.Objetosc.Location = new System.Drawing.Point(362, 4);
+			this.Objetosc.Location = new System.Drawing.Point(393, 4);
 			this.Objetosc.Name = "Objetosc";
 			this.Objetosc.Size = new System.Drawing.Size(48, 20);
 			this.Objetosc.TabIndex = 8;
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(414, 4);
+			this.label5.Location = new System.Drawing.Point(445, 4);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(24, 20);
+			this.label5.Size = new System.Drawing.Size(29, 20);
 			this.label5.TabIndex = 9;
 			this.label5.Text = "cm³";
 			// 
@@ -164,7 +164,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PolipCheck.Location = new System.Drawing.Point(8, 32);
 			this.PolipCheck.Name = "PolipCheck";
-			this.PolipCheck.Size = new System.Drawing.Size(58, 24);
+			this.PolipCheck.Size = new System.Drawing.Size(61, 24);
 			this.PolipCheck.TabIndex = 10;
 			this.PolipCheck.Text = "Polip";
 			// 
@@ -172,7 +172,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.ObecnySluzCheck.Location = new System.Drawing.Point(8, 60);
 			this.ObecnySluzCheck.Name = "ObecnySluzCheck";
-			this.ObecnySluzCheck.Size = new System.Drawing.Size(274, 24);
+			this.ObecnySluzCheck.Size = new System.Drawing.Size(313, 24);
 			this.ObecnySluzCheck.TabIndex = 11;
 			this.ObecnySluzCheck.Text = "Obecność śluzu w okresie okołoowulacyjnym";
 			// 
@@ -180,7 +180,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.LiczneCheck.Location = new System.Drawing.Point(8, 88);
 			this.LiczneCheck.Name = "LiczneCheck";
-			this.LiczneCheck.Size = new System.Drawing.Size(208, 24);
+			this.LiczneCheck.Size = new System.Drawing.Size(236, 24);
 			this.LiczneCheck.TabIndex = 12;
 			this.LiczneCheck.Text = "Liczne zmiany hipoechogeniczne";
 			// 
@@ -188,14 +188,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox1.Location = new System.Drawing.Point(8, 116);
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new System.Drawing.Size(364, 24);
+			this.checkBox1.Size = new System.Drawing.Size(418, 24);
 			this.checkBox1.TabIndex = 13;
 			this.checkBox1.Text = "Obecność zamkniętych cew gruczołowych - torbiele Nabotha";
 			// 
 			// NabothTxt
 			// 
 			this.NabothTxt.AllowFloat = true;
-			this.NabothTxt.Location = new System.Drawing.Point(376, 116);
+			this.NabothTxt.Location = new System.Drawing.Point(430, 116);
 			this.NabothTxt.Name = "NabothTxt";
 			this.NabothTxt.Size = new System.Drawing.Size(40, 20);
 			this.NabothTxt.TabIndex = 14;
@@ -203,9 +203,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label6
 			// 
-			this.label6.Location = new System.Drawing.Point(420, 116);
+			this.label6.Location = new System.Drawing.Point(474, 116);
 			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(18, 20);
+			this.label6.Size = new System.Drawing.Size(22, 20);
 			this.label6.TabIndex = 15;
 			this.label6.Text = "mm";
 			// 
@@ -213,7 +213,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox2.Location = new System.Drawing.Point(8, 144);
 			this.checkBox2.Name = "checkBox2";
-			this.checkBox2.Size = new System.Drawing.Size(202, 24);
+			this.checkBox2.Size = new System.Drawing.Size(229, 24);
 			this.checkBox2.TabIndex = 16;
 			this.checkBox2.Text = "Obecność zmian patologicznych";
 			// 
@@ -221,13 +221,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label7.Location = new System.Drawing.Point(8, 172);
 			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(30, 20);
+			this.label7.Size = new System.Drawing.Size(36, 20);
 			this.label7.TabIndex = 17;
 			this.label7.Text = "Inne";
 			// 
 			// textBoxInne
 			// 
-			this.textBoxInne.Location = new System.Drawing.Point(42, 172);
+			this.textBoxInne.Location = new System.Drawing.Point(48, 172);
 			this.textBoxInne.Name = "textBoxInne";
 			this.textBoxInne.Size = new System.Drawing.Size(560, 20);
 			this.textBoxInne.TabIndex = 18;

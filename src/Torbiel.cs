@@ -100,14 +100,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new System.Drawing.Point(8, 4);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(54, 20);
+			this.label1.Size = new System.Drawing.Size(64, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "wielkość";
 			// 
 			// WielkoscX
 			// 
 			this.WielkoscX.AllowFloat = true;
-			this.WielkoscX.Location = new System.Drawing.Point(66, 4);
+			this.WielkoscX.Location = new System.Drawing.Point(76, 4);
 			this.WielkoscX.Name = "WielkoscX";
 			this.WielkoscX.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscX.TabIndex = 1;
@@ -115,16 +115,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label2
 			// 
-			this.label2.Location = new System.Drawing.Point(110, 4);
+			this.label2.Location = new System.Drawing.Point(120, 4);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(30, 20);
+			this.label2.Size = new System.Drawing.Size(36, 20);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "mm x";
 			// 
 			// WielkoscY
 			// 
 			this.WielkoscY.AllowFloat = true;
-			this.WielkoscY.Location = new System.Drawing.Point(144, 4);
+			this.WielkoscY.Location = new System.Drawing.Point(160, 4);
 			this.WielkoscY.Name = "WielkoscY";
 			this.WielkoscY.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscY.TabIndex = 3;
@@ -132,16 +132,16 @@ namespace Lormebex.Ginekologia
 			// 
 			// label3
 			// 
-			this.label3.Location = new System.Drawing.Point(188, 4);
+			this.label3.Location = new System.Drawing.Point(204, 4);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(30, 20);
+			this.label3.Size = new System.Drawing.Size(36, 20);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm x";
 			// 
 			// WielkoscZ
 			// 
 			this.WielkoscZ.AllowFloat = true;
-			this.WielkoscZ.Location = new System.Drawing.Point(222, 4);
+			this.WielkoscZ.Location = new System.Drawing.Point(244, 4);
 			this.WielkoscZ.Name = "WielkoscZ";
 			this.WielkoscZ.Size = new System.Drawing.Size(40, 20);
 			this.WielkoscZ.TabIndex = 5;
@@ -149,9 +149,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label4
 			// 
-			this.label4.Location = new System.Drawing.Point(266, 4);
+			this.label4.Location = new System.Drawing.Point(288, 4);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(18, 20);
+			this.label4.Size = new System.Drawing.Size(22, 20);
 			this.label4.TabIndex = 6;
 			this.label4.Text = "mm";
 			// 
@@ -171,22 +171,22 @@ namespace Lormebex.Ginekologia
 			this.radioButton1.Checked = true;
 			this.radioButton1.Location = new System.Drawing.Point(8, 4);
 			this.radioButton1.Name = "radioButton1";
-			this.radioButton1.Size = new System.Drawing.Size(106, 24);
+			this.radioButton1.Size = new System.Drawing.Size(117, 24);
 			this.radioButton1.TabIndex = 0;
 			this.radioButton1.Text = "cienkościenna";
 			// 
 			// radioButton2
 			// 
-			this.radioButton2.Location = new System.Drawing.Point(118, 4);
+			this.radioButton2.Location = new System.Drawing.Point(129, 4);
 			this.radioButton2.Name = "radioButton2";
-			this.radioButton2.Size = new System.Drawing.Size(202, 24);
+			this.radioButton2.Size = new System.Drawing.Size(229, 24);
 			this.radioButton2.TabIndex = 1;
 			this.radioButton2.Text = "grubościenna - grubość ściany";
 			// 
 			// GruboscSciany
 			// 
 			this.GruboscSciany.AllowFloat = true;
-			this.GruboscSciany.Location = new System.Drawing.Point(324, 4);
+			this.GruboscSciany.Location = new System.Drawing.Point(362, 4);
 			this.GruboscSciany.Name = "GruboscSciany";
 			this.GruboscSciany.Size = new System.Drawing.Size(40, 20);
 			this.GruboscSciany.TabIndex = 2;
@@ -194,9 +194,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label5
 			// 
-			this.label5.Location = new System.Drawing.Point(368, 4);
+			this.label5.Location = new System.Drawing.Point(406, 4);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(18, 20);
+			this.label5.Size = new System.Drawing.Size(22, 20);
 			this.label5.TabIndex = 3;
 			this.label5.Text = "mm";
 			// 
@@ -214,15 +214,15 @@ namespace Lormebex.Ginekologia
 			this.radioButton3.Checked = true;
 			this.radioButton3.Location = new System.Drawing.Point(8, 4);
 			this.radioButton3.Name = "radioButton3";
-			this.radioButton3.Size = new System.Drawing.Size(106, 24);
+			this.radioButton3.Size = new System.Drawing.Size(117, 24);
 			this.radioButton3.TabIndex = 0;
 			this.radioButton3.Text = "jednokomorowa";
 			// 
 			// radioButton4
 			// 
-			this.radioButton4.Location = new System.Drawing.Point(118, 4);
+			this.radioButton4.Location = new System.Drawing.Point(129, 4);
 			this.radioButton4.Name = "radioButton4";
-			this.radioButton4.Size = new System.Drawing.Size(106, 24);
+			this.radioButton4.Size = new System.Drawing.Size(117, 24);
 			this.radioButton4.TabIndex = 1;
 			this.radioButton4.Text = "wielokomorowa";
 			// 
@@ -230,14 +230,14 @@ namespace Lormebex.Ginekologia
 			// 
 			this.ZPrzegrodamiCheckBox.Location = new System.Drawing.Point(8, 108);
 			this.ZPrzegrodamiCheckBox.Name = "ZPrzegrodamiCheckBox";
-			this.ZPrzegrodamiCheckBox.Size = new System.Drawing.Size(220, 24);
+			this.ZPrzegrodamiCheckBox.Size = new System.Drawing.Size(250, 24);
 			this.ZPrzegrodamiCheckBox.TabIndex = 9;
 			this.ZPrzegrodamiCheckBox.Text = "z przegrodami - grubość przegród";
 			// 
 			// GruboscPrzegrod
 			// 
 			this.GruboscPrzegrod.AllowFloat = true;
-			this.GruboscPrzegrod.Location = new System.Drawing.Point(232, 108);
+			this.GruboscPrzegrod.Location = new System.Drawing.Point(262, 108);
 			this.GruboscPrzegrod.Name = "GruboscPrzegrod";
 			this.GruboscPrzegrod.Size = new System.Drawing.Size(40, 20);
 			this.GruboscPrzegrod.TabIndex = 10;
@@ -245,9 +245,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// label6
 			// 
-			this.label6.Location = new System.Drawing.Point(276, 108);
+			this.label6.Location = new System.Drawing.Point(306, 108);
 			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(18, 20);
+			this.label6.Size = new System.Drawing.Size(22, 20);
 			this.label6.TabIndex = 11;
 			this.label6.Text = "mm";
 			// 
@@ -255,7 +255,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.WypelnionaCheckBox.Location = new System.Drawing.Point(8, 136);
 			this.WypelnionaCheckBox.Name = "WypelnionaCheckBox";
-			this.WypelnionaCheckBox.Size = new System.Drawing.Size(136, 24);
+			this.WypelnionaCheckBox.Size = new System.Drawing.Size(152, 24);
 			this.WypelnionaCheckBox.TabIndex = 12;
 			this.WypelnionaCheckBox.Text = "wypełniona treścią";
 			// 
@@ -276,37 +276,37 @@ namespace Lormebex.Ginekologia
 			this.radioButton5.Checked = true;
 			this.radioButton5.Location = new System.Drawing.Point(8, 4);
 			this.radioButton5.Name = "radioButton5";
-			this.radioButton5.Size = new System.Drawing.Size(82, 24);
+			this.radioButton5.Size = new System.Drawing.Size(89, 24);
 			this.radioButton5.TabIndex = 0;
 			this.radioButton5.Text = "bezechową";
 			// 
 			// radioButton6
 			// 
-			this.radioButton6.Location = new System.Drawing.Point(94, 4);
+			this.radioButton6.Location = new System.Drawing.Point(101, 4);
 			this.radioButton6.Name = "radioButton6";
-			this.radioButton6.Size = new System.Drawing.Size(178, 24);
+			this.radioButton6.Size = new System.Drawing.Size(201, 24);
 			this.radioButton6.TabIndex = 1;
 			this.radioButton6.Text = "o niskiej echogeniczności";
 			// 
 			// radioButton7
 			// 
-			this.radioButton7.Location = new System.Drawing.Point(276, 4);
+			this.radioButton7.Location = new System.Drawing.Point(306, 4);
 			this.radioButton7.Name = "radioButton7";
-			this.radioButton7.Size = new System.Drawing.Size(76, 24);
+			this.radioButton7.Size = new System.Drawing.Size(82, 24);
 			this.radioButton7.TabIndex = 2;
 			this.radioButton7.Text = "mieszaną";
 			// 
 			// radioButton8
 			// 
-			this.radioButton8.Location = new System.Drawing.Point(356, 4);
+			this.radioButton8.Location = new System.Drawing.Point(392, 4);
 			this.radioButton8.Name = "radioButton8";
-			this.radioButton8.Size = new System.Drawing.Size(52, 24);
+			this.radioButton8.Size = new System.Drawing.Size(54, 24);
 			this.radioButton8.TabIndex = 3;
 			this.radioButton8.Text = "inną";
 			// 
 			// Inna
 			// 
-			this.Inna.Location = new System.Drawing.Point(412, 4);
+			this.Inna.Location = new System.Drawing.Point(450, 4);
 			this.Inna.Name = "Inna";
 			this.Inna.Size = new System.Drawing.Size(160, 20);
 			this.Inna.TabIndex = 4;
@@ -315,13 +315,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label7.Location = new System.Drawing.Point(8, 204);
 			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(30, 20);
+			this.label7.Size = new System.Drawing.Size(36, 20);
 			this.label7.TabIndex = 14;
 			this.label7.Text = "inne";
 			// 
 			// Inne
 			// 
-			this.Inne.Location = new System.Drawing.Point(42, 204);
+			this.Inne.Location = new System.Drawing.Point(48, 204);
 			this.Inne.Name = "Inne";
 			this.Inne.Size = new System.Drawing.Size(560, 20);
 			this.Inne.TabIndex = 15;

@@ -9,10 +9,11 @@ namespace Lormebex.Ginekologia.Tests
 	/// <summary>The uterus state of the patient's latest exam, read from a temporary SQLite file.</summary>
 	public class MacicaTests : FormTest
 	{
-		private static readonly string DbPath = Path.Combine(Path.GetTempPath(), "lormebex-test-" + Guid.NewGuid() + ".db");
+		private static readonly string DbPath = Path.Combine(Path.GetTempPath(), "lormebex-test.db");
 
 		static MacicaTests()
 		{
+			File.Delete(DbPath);
 			Environment.SetEnvironmentVariable("LORMEBEX_DB", DbPath);
 			using (SqliteConnection conn = new SqliteConnection("Data Source=" + DbPath))
 			using (SqliteCommand cmd = new SqliteCommand(conn))

@@ -5,12 +5,16 @@ using System.Windows.Forms;
 
 namespace Lormebex.Common
 {
+	/// <summary>
+	/// Steps through a list shown in one child panel; its four buttons are bordered labels, which
+	/// Mono draws with their text at the selector's 16-pixel height.
+	/// </summary>
 	public class ItemSelector : UserControl
 	{
-		private Button LeftButton;
-		private Button RightButton;
-		private Button PlusButton;
-		private Button MinusButton;
+		private Label LeftButton;
+		private Label RightButton;
+		private Label PlusButton;
+		private Label MinusButton;
 		private Label label;
 		private DataList dataList;
 		private int currentItem;
@@ -131,20 +135,22 @@ namespace Lormebex.Common
 
 		private void InitializeComponent()
 		{
-			this.LeftButton = new System.Windows.Forms.Button();
+			this.LeftButton = new System.Windows.Forms.Label();
 			this.label = new System.Windows.Forms.Label();
-			this.RightButton = new System.Windows.Forms.Button();
-			this.PlusButton = new System.Windows.Forms.Button();
-			this.MinusButton = new System.Windows.Forms.Button();
+			this.RightButton = new System.Windows.Forms.Label();
+			this.PlusButton = new System.Windows.Forms.Label();
+			this.MinusButton = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// LeftButton
 			// 
+			this.LeftButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.LeftButton.Location = new System.Drawing.Point(0, 0);
 			this.LeftButton.Name = "LeftButton";
 			this.LeftButton.Size = new System.Drawing.Size(24, 16);
 			this.LeftButton.TabIndex = 0;
-			this.LeftButton.Text = "◄";
+			this.LeftButton.Text = "<";
+			this.LeftButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.LeftButton.Click += new System.EventHandler(this.LeftButton_Click);
 			// 
 			// label
@@ -157,29 +163,35 @@ namespace Lormebex.Common
 			// 
 			// RightButton
 			// 
+			this.RightButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.RightButton.Location = new System.Drawing.Point(104, 0);
 			this.RightButton.Name = "RightButton";
 			this.RightButton.Size = new System.Drawing.Size(24, 16);
 			this.RightButton.TabIndex = 2;
-			this.RightButton.Text = "►";
+			this.RightButton.Text = ">";
+			this.RightButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.RightButton.Click += new System.EventHandler(this.RightButton_Click);
 			// 
 			// PlusButton
 			// 
+			this.PlusButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.PlusButton.Location = new System.Drawing.Point(128, 0);
 			this.PlusButton.Name = "PlusButton";
 			this.PlusButton.Size = new System.Drawing.Size(24, 16);
 			this.PlusButton.TabIndex = 3;
 			this.PlusButton.Text = "+";
+			this.PlusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.PlusButton.Click += new System.EventHandler(this.PlusButton_Click);
 			// 
 			// MinusButton
 			// 
+			this.MinusButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.MinusButton.Location = new System.Drawing.Point(152, 0);
 			this.MinusButton.Name = "MinusButton";
 			this.MinusButton.Size = new System.Drawing.Size(24, 16);
 			this.MinusButton.TabIndex = 4;
-			this.MinusButton.Text = "−";
+			this.MinusButton.Text = "-";
+			this.MinusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.MinusButton.Click += new System.EventHandler(this.MinusButton_Click);
 			// 
 			// ItemSelector

@@ -1,6 +1,8 @@
 // Stand-in for the host program's main window: shows one module's pages as tabs and prints its
 // report into a preview (a printer is not rebuilt).
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Lormebex.Printing;
 
@@ -39,15 +41,42 @@ namespace Lormebex.Common
 		{
 			module.GetData();
 			Render render = module.Data.FillRender(new Render());
-			RichTextBox text = new RichTextBox { Dock = DockStyle.Fill, ReadOnly = true };
-			foreach (var piece in render.Pieces)
-			{
-				text.SelectionFont = piece.Value;
-				text.AppendText(piece.Key);
-			}
-			Form preview = new Form { Text = "Wydruk - " + module, Width = 760, Height = 700 };
-			preview.Controls.Add(text);
+			Bitmap page = Draw(render);
+			Form preview = new Form { Text = "Wydruk - " + module, Width = 760, Height = 700, AutoScroll = true };
+			preview.Controls.Add(new PictureBox { Image = page, Size = page.Size, BackColor = Color.White });
 			preview.Show(this);
+		}
+
+		/// <summary>
+		/// Draws the report's pieces in their fonts, a line for each line break (Mono's RichTextBox
+		/// shows every run in one font, so the preview is drawn as a picture).
+		/// </summary>
+		private static Bitmap Draw(Render render)
+		{
+			StringFormat format = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormatFlags.MeasureTrailingSpaces };
+			int lineHeight = Render.DefaultFont.Height + 2;
+			int lines = render.Pieces.Count(p => p.Key == "\n") + 1;
+			Bitmap page = new Bitmap(1100, lines * lineHeight + 16);
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				g.Clear(Color.White);
+				float x = 8, y = 8;
+				foreach (var piece in render.Pieces)
+				{
+					if (piece.Key == "\n")
+					{
+						x = 8;
+						y += lineHeight;
+						continue;
+					}
+					float width = g.MeasureString(piece.Key, piece.Value, PointF.Empty, format).Width;
+					g.DrawString(piece.Key, piece.Value, Brushes.Black, x, y, format);
+					// libgdiplus leaves out the underline of an underlined font.
+					if (piece.Value.Underline) g.DrawLine(Pens.Black, x, y + piece.Value.Height - 1, x + width, y + piece.Value.Height - 1);
+					x += width;
+				}
+			}
+			return page;
 		}
 
 		protected override void OnFormClosed(FormClosedEventArgs e)
