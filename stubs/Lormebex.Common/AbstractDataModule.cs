@@ -134,6 +134,7 @@ namespace Lormebex
 	{
 		private readonly List<AbstractDataModule> items = new List<AbstractDataModule>();
 
+		/// <summary>An empty list; its items are added by the selector that shows it.</summary>
 		public DataList(Type itemType) { }
 
 		public DataList(Type itemType, int count, AbstractDataModule parent)
