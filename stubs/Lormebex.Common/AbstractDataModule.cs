@@ -147,13 +147,12 @@ namespace Lormebex
 		public AbstractDataModule this[int number] { get { return items[number - 1]; } }
 
 		/// <summary>Adds an initialised item of the type whose Parent is parent.</summary>
-		public AbstractDataModule Add(Type itemType, AbstractDataModule parent)
+		public void Add(Type itemType, AbstractDataModule parent)
 		{
 			AbstractDataModule item = (AbstractDataModule)Activator.CreateInstance(itemType);
 			item.Initialize();
 			item.Parent = parent;
 			items.Add(item);
-			return item;
 		}
 
 		public void RemoveAt(int number) { items.RemoveAt(number - 1); }

@@ -79,8 +79,7 @@ namespace Lormebex.Common
 			ChildDataType = childType;
 			ParentData = parent;
 			dataList = list;
-			CurrentItem = list.Count > 0 ? 1 : 0;
-			ShowItem(CurrentItem);
+			ShowItem(list.Count > 0 ? 1 : 0);
 		}
 
 		private void Store()
@@ -94,7 +93,7 @@ namespace Lormebex.Common
 			if (item > 0) dataList[item].SetData(ChildControl);
 		}
 
-		public void LeftButton_Click(object sender, EventArgs e)
+		private void LeftButton_Click(object sender, EventArgs e)
 		{
 			if (currentItem <= 1) return;
 			Store();

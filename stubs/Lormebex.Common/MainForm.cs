@@ -43,7 +43,7 @@ namespace Lormebex.Common
 			Render render = module.Data.FillRender(new Render());
 			Bitmap page = Draw(render);
 			Form preview = new Form { Text = "Wydruk - " + module, Width = 760, Height = 700, AutoScroll = true };
-			preview.Controls.Add(new PictureBox { Image = page, Size = page.Size, BackColor = Color.White });
+			preview.Controls.Add(new PictureBox { Image = page, Size = page.Size });
 			preview.Show(this);
 		}
 
