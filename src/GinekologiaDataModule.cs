@@ -326,10 +326,11 @@ namespace Lormebex.Ginekologia
         this[DLUGOSC_TRZON_KEY] = page.Dlugosc.DoubleValue;
         this[AP_TRZON_KEY] = page.Ap.DoubleValue;
         this[SZEROKOSC_TRZON_KEY] = page.Szerokosc.DoubleValue;
-        // The second corpus dimensions are stored only while their panel is shown. Otherwise they
-        // are forced to 0, so values typed before the panel was hidden cannot reach the report.
+        // The second corpus dimensions are stored only while "macica podwójna" is chosen, the
+        // option that shows their panel, whichever tab is shown. Otherwise they are forced to 0,
+        // so values typed before the panel was hidden cannot reach the report.
         // EmptyVal then skips the zero fields.
-        if (page.panel1.Visible)
+        if (page.PodwojnaRadio.Checked)
         {
           this[DLUGOSC_TRZON_KEY2] = page.dlugosc2.DoubleValue;
           this[AP_TRZON_KEY2] = page.ap2.DoubleValue;

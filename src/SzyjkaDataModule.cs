@@ -137,7 +137,7 @@ namespace Lormebex.Ginekologia
 
 			if ((z | 32) == z) { if (sep) render.Write(", "); render.Write("Obecność zmian patalogicznych"); sep = true; }
 
-			if (!Empty(INNE_ZMIANY_KEY)) { if (sep) render.Write(", "); render.Write(GetString(INNE_ZMIANY_KEY)); }
+			if (!EmptyVal(INNE_ZMIANY_KEY)) { if (sep) render.Write(", "); render.Write(GetString(INNE_ZMIANY_KEY)); }
 
 
 			render.ResetMargin();

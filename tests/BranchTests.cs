@@ -107,11 +107,13 @@ namespace Lormebex.Ginekologia.Tests
 		}
 
 		[Theory]
-		[InlineData(false, "Szyjka macicy  - prawidłowa    \n")]
-		[InlineData(true, "Szyjka macicy     Obecność śluzu w okresie okołoowulacyjnym")]
-		public void CervixIsNormalOnlyWithoutTickedChanges(bool sluz, string line)
+		[InlineData(false, "", "Szyjka macicy  - prawidłowa    \n")]
+		[InlineData(true, "", "Szyjka macicy     Obecność śluzu w okresie okołoowulacyjnym\n")]
+		[InlineData(true, "polip", "Szyjka macicy     Obecność śluzu w okresie okołoowulacyjnym, polip\n")]
+		public void CervixIsNormalOnlyWithoutTickedChanges(bool sluz, string inne, string line)
 		{
 			gc.Page3.Szyjka.ObecnySluzCheck.Checked = sluz;
+			gc.Page3.Szyjka.textBoxInne.Text = inne;
 			Assert.Contains(line, Report());
 		}
 

@@ -38,10 +38,9 @@ namespace Lormebex.Ginekologia.Tests
 			else ((CheckBox)option).Checked = true;
 		}
 
-		/// <summary>Shows the page's tab, gathers the pages and returns the report text.</summary>
-		protected string Report(Control page = null)
+		/// <summary>Gathers the pages, while the first tab is shown, and returns the report text.</summary>
+		protected string Report()
 		{
-			if (page != null) form.Strony.SelectedTab = (TabPage)page.Parent;
 			module.GetData();
 			return module.Data.FillRender(new Render()).ToString();
 		}
@@ -90,7 +89,7 @@ namespace Lormebex.Ginekologia.Tests
 			page.dlugosc2.Text = "60";
 			Tick(page.panel2, "powiększona");
 
-			string report = Report(page);
+			string report = Report();
 			Assert.Contains("Trzon macicy\nPołożenie: przodozgięta, przesunięta w lewo. ruchoma.\n", report);
 			Assert.Contains("Budowa: macica podwójna. Echogeniczność: niejednorodna, gruczolistość śródmaciczna. Obrysy trzonu: równe. \n", report);
 			Assert.Contains("mięśniak(i)\n1lokalizacja: dno, wymiary: 12" + NB + "mm" + NB + "x" + NB + "0" + NB + "mm" + NB + "x" + NB + "0" + NB + "mm\n"
@@ -111,7 +110,7 @@ namespace Lormebex.Ginekologia.Tests
 			gc.Page2.PodwojnaRadio.Checked = true;
 			selector.PlusButton_Click(null, null);
 			gc.Page3.Szyjka.LiczneCheck.Checked = true;
-			string report = Report(gc.Page2);
+			string report = Report();
 			Assert.Contains("Szyjki macicy 1.Wymiary: 30" + NB + "mm" + NB + "x" + NB + "0" + NB + "mm\n", report);
 			Assert.Contains("\n              2.    Liczne zmiany hipoechogeniczne", report);
 
@@ -236,7 +235,7 @@ namespace Lormebex.Ginekologia.Tests
 			gc.Page6.GuzCheck.Checked = true;
 			gc.Page6.Guz.Text = "lity";
 			gc.PageSuma.innerez.Text = "kontrola";
-			string saved = Report(gc.Page2);
+			string saved = Report();
 
 			using (GinekologiaModule restored = new GinekologiaModule { Data = module.Data })
 			using (MainForm restoredForm = new MainForm(restored))
@@ -248,7 +247,6 @@ namespace Lormebex.Ginekologia.Tests
 				Assert.Equal(2, control.Page2.MiesniakSelector.MaxItems);
 				Assert.Equal(2, control.Page3.SzyjkaSelector.MaxItems);
 				Assert.Equal("kontrola", control.PageSuma.innerez.Text);
-				restoredForm.Strony.SelectedIndex = 1;
 				restored.GetData();
 				Assert.Equal(saved, restored.Data.FillRender(new Render()).ToString());
 			}
