@@ -105,10 +105,10 @@ namespace Lormebex.Ginekologia
 		public void ConnectData(AbstractDataModule data)
 		{
 			// Each selector is bound to the DataList stored under its key. The casts throw if an
-			// entry holds another type.
+			// entry holds another type. The cervix list is empty once its only entry was removed.
 			Page3.SzyjkaSelector.Connect(Page3.Szyjka, typeof(SzyjkaDataModule),
 				data, (DataList)data[GinekologiaDataModule.SZYJKI_MACICY]);
-			_ = ((DataList)data[GinekologiaDataModule.SZYJKI_MACICY])[1];
+			if (((DataList)data[GinekologiaDataModule.SZYJKI_MACICY]).Count > 0) _ = ((DataList)data[GinekologiaDataModule.SZYJKI_MACICY])[1];
 			this.Page3.Szyjka.data = data;
 
 			Page9.ZmianWJamieSelector.Connect(Page9.ZmianaWJamie, typeof(ZmianaWJamieDataModule),

@@ -819,10 +819,6 @@ namespace Lormebex.Ginekologia
           {
             render.Write("objętość " + GetString(OBJETOSC_KEY) + "\u00A0cm³, ");
           }
-          else
-          {
-            render.Write(", ");
-          }
 
           int sizeType = GetInt(WIElKOSC_RODZ_KEY);
           if (sizeType == 1)

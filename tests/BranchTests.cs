@@ -133,7 +133,7 @@ namespace Lormebex.Ginekologia.Tests
 			gc.Page2.Szerokosc.Text = "45,5";
 			Assert.Equal(Color.Tomato, gc.Page2.Dlugosc.BackColor);
 			Assert.NotEqual(Color.Tomato, gc.Page2.Szerokosc.BackColor);
-			Assert.Contains("Wielkość trzonu: szerokość 45.5" + NB + "mm, , prawidłowa\n", Report());
+			Assert.Contains("Wielkość trzonu: szerokość 45.5" + NB + "mm, prawidłowa\n", Report());
 		}
 	}
 }

@@ -251,5 +251,21 @@ namespace Lormebex.Ginekologia.Tests
 				Assert.Equal(saved, restored.Data.FillRender(new Render()).ToString());
 			}
 		}
+
+		[Fact]
+		public void ExamWithoutCervixReopensWithEveryPageBound()
+		{
+			gc.Page3.SzyjkaSelector.MinusButton_Click(null, null);
+			gc.Page4.JajnikPrawy.PecherzykSelector.PlusButton_Click(null, null);
+			module.GetData();
+
+			using (GinekologiaModule restored = new GinekologiaModule { Data = module.Data })
+			using (MainForm restoredForm = new MainForm(restored))
+			{
+				GinekologiaControl control = (GinekologiaControl)restored.Control;
+				Assert.Equal(0, control.Page3.SzyjkaSelector.MaxItems);
+				Assert.Equal(1, control.Page4.JajnikPrawy.PecherzykSelector.MaxItems);
+			}
+		}
 	}
 }
