@@ -131,8 +131,8 @@ namespace Lormebex.Ginekologia
     public static readonly string KAT_KEY = "kat";
 
     public static readonly string INNE_ZMIANY_BRZUCH_KEY = "inne_zmiany_brzuch";
-    public static readonly string WIElKOSC_RODZ_KEY = "wielkosc_rodz";
-    public static readonly string WIElKOSC_RODZ2_KEY = "wielkosc2_rodz";
+    public static readonly string WIELKOSC_RODZ_KEY = "wielkosc_rodz";
+    public static readonly string WIELKOSC_RODZ2_KEY = "wielkosc2_rodz";
 
     public static readonly string GUZ_OB_KEY = "guz_ob";
     public static readonly string GUZ_KEY = "guz_koment";
@@ -265,8 +265,8 @@ namespace Lormebex.Ginekologia
       this[KAT_KEY] = "";
       this[INNE_ZMIANY_BRZUCH_KEY] = "";
 
-      this[WIElKOSC_RODZ_KEY] = 1;
-      this[WIElKOSC_RODZ2_KEY] = 1;
+      this[WIELKOSC_RODZ_KEY] = 1;
+      this[WIELKOSC_RODZ2_KEY] = 1;
 
       //domyślne przy usunięciu macicy
       this[BUDOWA_ECHOGEN_KEY] = 1;
@@ -350,8 +350,8 @@ namespace Lormebex.Ginekologia
         this[OBJETOSC_KEY] = page.Objetosc.Text;
         this[OBJETOSC_KEY2] = page.objetosc2.Text;
         this[TOTALNE_KEY] = GetRadioData(page.UsuniecieGroup);
-        this[WIElKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
-        this[WIElKOSC_RODZ2_KEY] = GetRadioData(page.panel2);
+        this[WIELKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
+        this[WIELKOSC_RODZ2_KEY] = GetRadioData(page.panel2);
         this[BUDOWA_ECHOGEN_KEY] = GetRadioData(page.EchogenPanel);
         this[BUDOWA_ECHOGENINNE_KEY] = GetCheckBoxData(page.panelEchoInne);
         this[OBRYS_TRZONU_KEY] = GetRadioData(page.ObrysTrzonuPanel);
@@ -506,8 +506,8 @@ namespace Lormebex.Ginekologia
         page.Objetosc.Text = GetString(OBJETOSC_KEY);
         page.objetosc2.Text = GetString(OBJETOSC_KEY2);
         SetRadioData(TOTALNE_KEY, page.UsuniecieGroup);
-        SetRadioData(WIElKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
-        SetRadioData(WIElKOSC_RODZ2_KEY, page.panel2);
+        SetRadioData(WIELKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
+        SetRadioData(WIELKOSC_RODZ2_KEY, page.panel2);
         SetRadioData(BUDOWA_ECHOGEN_KEY, page.EchogenPanel);
         SetCheckBoxData(BUDOWA_ECHOGENINNE_KEY, page.panelEchoInne);
         SetRadioData(OBRYS_TRZONU_KEY, page.ObrysTrzonuPanel);
@@ -705,10 +705,10 @@ namespace Lormebex.Ginekologia
         {
           render.Write(GetString(INNA_BUDOWA_KEY));
         }
-        int BUDOWA_ECHOGEN = GetInt(BUDOWA_ECHOGEN_KEY);
+        int budowaEchogen = GetInt(BUDOWA_ECHOGEN_KEY);
         render.Write(". ");
         render.Write("Echogeniczność: ");
-        if (BUDOWA_ECHOGEN == 1)
+        if (budowaEchogen == 1)
         {
           render.Write("jednorodna");
         }
@@ -721,9 +721,9 @@ namespace Lormebex.Ginekologia
           }
         }
         render.Write(". ");
-        int OBRYS_TRZONU = GetInt(OBRYS_TRZONU_KEY);
+        int obrysTrzonu = GetInt(OBRYS_TRZONU_KEY);
         render.Write("Obrysy trzonu: ");
-        if (OBRYS_TRZONU == 1)
+        if (obrysTrzonu == 1)
         {
           render.Write("równe");
         }
@@ -820,7 +820,7 @@ namespace Lormebex.Ginekologia
             render.Write("objętość " + GetString(OBJETOSC_KEY) + "\u00A0cm³, ");
           }
 
-          int sizeType = GetInt(WIElKOSC_RODZ_KEY);
+          int sizeType = GetInt(WIELKOSC_RODZ_KEY);
           if (sizeType == 1)
           {
             render.Write("prawidłowa");
@@ -853,7 +853,7 @@ namespace Lormebex.Ginekologia
           {
             render.Write("objętość " + GetString(OBJETOSC_KEY) + "\u00A0cm³, ");
           }
-          int sizeType = GetInt(WIElKOSC_RODZ_KEY);
+          int sizeType = GetInt(WIELKOSC_RODZ_KEY);
           if (sizeType == 1)
           {
             render.Write("prawidłowa");
@@ -885,7 +885,7 @@ namespace Lormebex.Ginekologia
           {
             render.Write("objętość " + GetString(OBJETOSC_KEY2) + "\u00A0cm³, ");
           }
-          int sizeType2 = GetInt(WIElKOSC_RODZ2_KEY);
+          int sizeType2 = GetInt(WIELKOSC_RODZ2_KEY);
           if (sizeType2 == 1)
           {
             render.Write("prawidłowa");
@@ -989,9 +989,9 @@ namespace Lormebex.Ginekologia
           }
           if (GetBool(KSZTALT_CHECK))
           {
-            int KSZTALT_MACICY = GetInt(KSZTALT_MACICY_KEY);
+            int ksztaltMacicy = GetInt(KSZTALT_MACICY_KEY);
             render.Write("kształt jamy macicy (USG 3D): ");
-            if (KSZTALT_MACICY == 1)
+            if (ksztaltMacicy == 1)
             {
               render.Write("prawidłowy, ");
             }
@@ -1047,11 +1047,11 @@ namespace Lormebex.Ginekologia
           }
           if (GetBool(ENDO_UNACZYNIENIE_OB_KEY))
           {
-            int endo_UNACZYNIENIE = GetInt(ENDO_UNACZYNIENIE_KEY);
+            int endoUnaczynienie = GetInt(ENDO_UNACZYNIENIE_KEY);
             // Vascularisation value 3 prints no text but still ends the line.
-            if (endo_UNACZYNIENIE != 3)
+            if (endoUnaczynienie != 3)
             {
-              render.Write(Strings.GetString(endo_UNACZYNIENIE, Strings.Ginekologia.ENDO_UNACZYNIENIE));
+              render.Write(Strings.GetString(endoUnaczynienie, Strings.Ginekologia.ENDO_UNACZYNIENIE));
             }
             render.NewLine();
           }

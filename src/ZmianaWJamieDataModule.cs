@@ -39,7 +39,7 @@ namespace Lormebex.Ginekologia
 				ZmianaWJamie jmw = (control as ZmianaWJamie);
 
 				dm.Register(LOK_KEY, jmw.Lokalizacja, typeof (string));
-				dm.Register(WYM_X_KEY, jmw.WYmiaryX, typeof (double));
+				dm.Register(WYM_X_KEY, jmw.WymiaryX, typeof (double));
 				dm.Register(WYM_Y_KEY, jmw.WymiaryY, typeof (double));
 				dm.Register(WYM_Z_KEY, jmw.WymiaryZ, typeof (double));
 			}
