@@ -105,14 +105,13 @@ namespace Lormebex.Ginekologia
 		public void ConnectData(AbstractDataModule data)
 		{
 			// Each selector is bound to the DataList stored under its key. The casts throw if an
-			// entry holds another type. The cervix list is empty once its only entry was removed.
+			// entry holds another type.
 			Page3.SzyjkaSelector.Connect(Page3.Szyjka, typeof(SzyjkaDataModule),
 				data, (DataList)data[GinekologiaDataModule.SZYJKI_MACICY]);
-			if (((DataList)data[GinekologiaDataModule.SZYJKI_MACICY]).Count > 0) _ = ((DataList)data[GinekologiaDataModule.SZYJKI_MACICY])[1];
 			this.Page3.Szyjka.data = data;
 
 			Page9.ZmianWJamieSelector.Connect(Page9.ZmianaWJamie, typeof(ZmianaWJamieDataModule),
-				data, (DataList)(data[GinekologiaDataModule.ZMIANY_W_JAMIE_KEY]));
+				data, (DataList)data[GinekologiaDataModule.ZMIANY_W_JAMIE_KEY]);
 
 			Page2.MiesniakSelector.Connect(Page2.Miesniak, typeof(MiesniakDataModule),
 				data, (DataList)data[GinekologiaDataModule.MIESNIAK_KEY]);

@@ -16,7 +16,7 @@ namespace Lormebex.Ginekologia
             {
                 Control = new GinekologiaControl();
                 Data = new GinekologiaDataModule();
-                ((AbstractDataModule)Data).Initialize();
+                Data.Initialize();
             }
 
             public override void SetProperty(string propName, object val)
@@ -26,9 +26,9 @@ namespace Lormebex.Ginekologia
                 // data reloaded through DataManager.
                 if (propName.Equals("macica"))
                 {
-                    GinekologiaDataModule.macica m = ((GinekologiaDataModule)(object)data).LoadMacicaData(DataManager.Instance);
-                    ((GinekologiaControl)(object)control).Page2.StanPoUsunieciuMacicyCheckBox.Checked = m.usunieta;
-                    ((GinekologiaControl)(object)control).Page2.checkBoxWrodzonyBrakMacicy.Checked = m.wrodz;
+                    GinekologiaDataModule.macica m = ((GinekologiaDataModule)data).LoadMacicaData(DataManager.Instance);
+                    ((GinekologiaControl)control).Page2.StanPoUsunieciuMacicyCheckBox.Checked = m.usunieta;
+                    ((GinekologiaControl)control).Page2.checkBoxWrodzonyBrakMacicy.Checked = m.wrodz;
                 }
             }
 
@@ -53,9 +53,8 @@ namespace Lormebex.Ginekologia
             public override void Dispose(bool disposing) {
                 
                 try {
-                    Control ctrl = (Control)(object)control;
-                    if(ctrl.Controls != null && ctrl.Controls.Count > 0)
-                        ctrl.Controls[0].Dispose();
+                    if(control.Controls != null && control.Controls.Count > 0)
+                        control.Controls[0].Dispose();
                     // The base Dispose runs in finally, so it still runs if disposing the child
                     // control throws.
                     data = null;

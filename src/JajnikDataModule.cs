@@ -156,8 +156,7 @@ namespace Lormebex.Ginekologia
 			this[CIALKO_KEY]=new DataList(typeof(CialkoDataModule));
 			this[STAN_PO_USUNIECIU]="";
 			this[POWIEKSZONY_KEY]=0;
-			DataList torbiele=new DataList(typeof(TorbielDataModule));
-			this[TORBIEL_KEY]=torbiele;
+			this[TORBIEL_KEY]=new DataList(typeof(TorbielDataModule));
 			this[ZMIANA_LITA_KEY]=new DataList(typeof(ZmianaLitaDataModule));
 			this[TORBIEL_LITA_KEY]=new DataList(typeof(TorbielDataModule));
 			this[PI_KEY]=0.0;
@@ -471,7 +470,7 @@ namespace Lormebex.Ginekologia
 					}
 					render.NewLine(); 
 				}
-				if(this.GetBool(CIALKO_OB_KEY) && this.GetBool(CIALKO_OB_KEY))
+				if(this.GetBool(CIALKO_OB_KEY))
 				{
 					DataList cialka=this.GetDataList(CIALKO_KEY);
 					if(cialka.Count==1)

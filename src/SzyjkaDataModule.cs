@@ -19,10 +19,10 @@ namespace Lormebex.Ginekologia
 		POLIP_OB_KEY = "polip_ob",
 		OBJETOSC_SZYJKI_KEY = "obj_szyj",
 		// do szablonu GSA 2.0
-		LICZNE_KEY = $"zmianyliczne",
-		SLUZOBECNY_KEY = $"sluzobecny",
-		INNE_ZMIANY_KEY = $"inne_zmiany", ZMIANY = $"zmiany",
-		NABOTH = $"naboth";
+		LICZNE_KEY = "zmianyliczne",
+		SLUZOBECNY_KEY = "sluzobecny",
+		INNE_ZMIANY_KEY = "inne_zmiany", ZMIANY = "zmiany",
+		NABOTH = "naboth";
 
 		public SzyjkaDataModule()
 		{
@@ -110,7 +110,7 @@ namespace Lormebex.Ginekologia
 			}
 			bool sluzob = GetBool(ZMIANA_SZYJKI_OB_KEY), polipob = GetBool(POLIP_OB_KEY);
 
-			bool zmianyobecne = Parent.GetBool((GinekologiaDataModule.ZMIANY_W_JAMIE_OB_KEY));
+			bool zmianyobecne = Parent.GetBool(GinekologiaDataModule.ZMIANY_W_JAMIE_OB_KEY);
 
 			int z = GetInt(ZMIANY);
 			// Zero means no change box is ticked. "prawidłowa" is still followed by free text from

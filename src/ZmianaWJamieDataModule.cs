@@ -36,7 +36,7 @@ namespace Lormebex.Ginekologia
 
 			if (control is ZmianaWJamie)
 			{
-				ZmianaWJamie jmw = (control as ZmianaWJamie);
+				ZmianaWJamie jmw = control as ZmianaWJamie;
 
 				dm.Register(LOK_KEY, jmw.Lokalizacja, typeof (string));
 				dm.Register(WYM_X_KEY, jmw.WymiaryX, typeof (double));
